@@ -1,0 +1,6 @@
+namespace Microsoft.CodeAnalysis;
+
+#if !EMBEDDED
+internal sealed class EmbeddedAttribute : Attribute
+{ }
+#endif

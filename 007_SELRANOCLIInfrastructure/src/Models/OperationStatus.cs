@@ -1,0 +1,11 @@
+namespace SELRANO.CLI.Infrastructure.Models
+{
+    /// <summary>
+    /// Per-row import outcome written to the log workbook.
+    /// </summary>
+    public enum OperationStatus
+    {
+        Succeed,
+        Failed
+    }
+}

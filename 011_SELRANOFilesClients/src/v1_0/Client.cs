@@ -1,0 +1,193 @@
+namespace SELRANO.Files.Clients.v1_0
+{
+    using System = global::System;
+
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.3.11.0 (Newtonsoft.Json v13.0.0.0)")]
+    public class DataType
+    {
+        [global::Newtonsoft.Json.JsonProperty("id", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+        public global::System.Guid? Id { get; set; }
+        
+        /// <summary>Name of the file type. Must be smaller than 64 characters.</summary>
+        [global::Newtonsoft.Json.JsonProperty("name", Required = global::Newtonsoft.Json.Required.Always)]
+        [global::System.ComponentModel.DataAnnotations.Required]
+        [global::System.ComponentModel.DataAnnotations.StringLength(63, MinimumLength = 3)]
+        public string Name { get; set; }
+    
+        /// <summary>Allowed file extensions without the `.` prefix. All extensions are allowed if the collection is empty.</summary>
+        [global::Newtonsoft.Json.JsonProperty("allowedExtensions", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+        public System.Collections.Generic.ICollection<string> AllowedExtensions { get; set; }
+    }
+
+    /// <summary>File metadata.</summary>
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.3.11.0 (Newtonsoft.Json v13.0.0.0)")]
+    public class FileDefinition
+    {
+        [global::Newtonsoft.Json.JsonProperty("id", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+        public global::System.Guid? Id { get; set; }
+        
+        [global::Newtonsoft.Json.JsonProperty("name", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string Name { get; set; }
+        
+        [global::Newtonsoft.Json.JsonProperty("status", Required = global::Newtonsoft.Json.Required.DisallowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+        [global::Newtonsoft.Json.JsonConverter(typeof(global::Newtonsoft.Json.Converters.StringEnumConverter))]
+        public FileStatus Status { get; set; }
+    
+        [global::Newtonsoft.Json.JsonProperty("dataTypeId", Required = global::Newtonsoft.Json.Required.DisallowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+        public global::System.Guid DataTypeId { get; set; }
+    
+        [global::Newtonsoft.Json.JsonProperty("createdBy", Required = global::Newtonsoft.Json.Required.DisallowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+        public global::System.Guid CreatedBy { get; set; }
+    
+        [global::Newtonsoft.Json.JsonProperty("createdDate", Required = global::Newtonsoft.Json.Required.DisallowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+        public global::System.DateTime CreatedDate { get; set; }
+        
+        [global::Newtonsoft.Json.JsonProperty("modifiedDate", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+        public global::System.DateTime? ModifiedDate { get; set; }
+    
+        [global::Newtonsoft.Json.JsonProperty("metadata", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Metadata Metadata { get; set; }
+    
+        [global::Newtonsoft.Json.JsonProperty("objectOwner", Required = global::Newtonsoft.Json.Required.Always)]
+        [global::System.ComponentModel.DataAnnotations.Required]
+        public Reference ObjectOwner { get; set; } = new Reference();
+    
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.3.11.0 (Newtonsoft.Json v13.0.0.0)")]
+    public class FileStatusUpdate
+    {
+        [global::Newtonsoft.Json.JsonProperty("id", Required = global::Newtonsoft.Json.Required.Always)]
+        [global::System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
+        public System.Guid Id { get; set; }
+        
+        [global::Newtonsoft.Json.JsonProperty("status", Required = global::Newtonsoft.Json.Required.Always)]
+        [global::System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
+        [global::Newtonsoft.Json.JsonConverter(typeof(global::Newtonsoft.Json.Converters.StringEnumConverter))]
+        public FileStatus Status { get; set; }
+        
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.3.11.0 (Newtonsoft.Json v13.0.0.0)")]
+    public class Metadata
+    {
+        [global::Newtonsoft.Json.JsonProperty("objectType", Required = global::Newtonsoft.Json.Required.Always)]
+        [global::System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
+        [global::Newtonsoft.Json.JsonConverter(typeof(global::Newtonsoft.Json.Converters.StringEnumConverter))]
+        public SELRANOObjectType ObjectType { get; set; }
+        
+        [global::Newtonsoft.Json.JsonProperty("fieldValues", Required = global::Newtonsoft.Json.Required.Always)]
+        [global::System.ComponentModel.DataAnnotations.Required]
+        public object FieldValues { get; set; }
+        
+    }
+
+    /// <summary>Minimal reference to the object owner.</summary>
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.3.11.0 (Newtonsoft.Json v13.0.0.0)")]
+    public class Reference
+    {
+        [global::Newtonsoft.Json.JsonProperty("id", Required = global::Newtonsoft.Json.Required.Always)]
+        [global::System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
+        public System.Guid Id { get; set; }
+        
+        [global::Newtonsoft.Json.JsonProperty("name", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string Name { get; set; }
+        
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.3.11.0 (Newtonsoft.Json v13.0.0.0)")]
+    public enum SELRANOObjectType
+    {
+        [System.Runtime.Serialization.EnumMember(Value = @"equipment")]
+        Equipment = 0,
+        
+        [System.Runtime.Serialization.EnumMember(Value = @"mainSystem")]
+        MainSystem = 1,
+        
+        [System.Runtime.Serialization.EnumMember(Value = @"plant")]
+        Plant = 2,
+        
+        [System.Runtime.Serialization.EnumMember(Value = @"organization")]
+        Organization = 3,
+    }
+
+    /// <summary>Commonly used file status types.</summary>
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.3.11.0 (Newtonsoft.Json v13.0.0.0)")]
+    public enum FileStatus
+    {
+        [System.Runtime.Serialization.EnumMember(Value = @"none")]
+        None = 0,
+        
+        [System.Runtime.Serialization.EnumMember(Value = @"pending")]
+        Pending = 1,
+        
+        [System.Runtime.Serialization.EnumMember(Value = @"processing")]
+        Processing = 2,
+        
+        [System.Runtime.Serialization.EnumMember(Value = @"validationError")]
+        ValidationError = 3,
+        
+        [System.Runtime.Serialization.EnumMember(Value = @"processingError")]
+        ProcessingError = 4,
+        
+        [System.Runtime.Serialization.EnumMember(Value = @"processed")]
+        Processed = 5,
+        
+        [System.Runtime.Serialization.EnumMember(Value = @"new")]
+        New = 6,
+        
+        [System.Runtime.Serialization.EnumMember(Value = @"opened")]
+        Opened = 7,
+        
+        [System.Runtime.Serialization.EnumMember(Value = @"authorizationError")]
+        AuthorizationError = 8,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("NSwag", "13.10.8.0 (NJsonSchema v10.3.11.0 (Newtonsoft.Json v13.0.0.0))")]
+    public interface IFilesClient
+    {
+        /// <param name="cancellationToken">A cancellation token that can be used by other objects or threads to receive notice of cancellation.</param>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task FilesDeleteAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+        
+        /// <param name="cancellationToken">A cancellation token that can be used by other objects or threads to receive notice of cancellation.</param>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task DatatypesDeleteAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+        
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<DataType> DatatypesGetAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+        
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<System.Collections.Generic.ICollection<FileDefinition>> FilesGetAsync(System.Guid dataTypeId, int? skip = default, int? take = default, string userIds = default, string name = default, SELRANOObjectType? metadataObjectType = default, object metadataFieldValues = default, System.Threading.CancellationToken cancellationToken = default);
+        
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<FileDefinition> FilesDefinitionGetAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+        
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<FileResponse> FilesDownloadAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+        
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<System.Collections.Generic.ICollection<DataType>> DatatypesGetAsync(string name = default, System.Threading.CancellationToken cancellationToken = default);
+        
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<DataType> DatatypesPostAsync(DataType body = default, System.Threading.CancellationToken cancellationToken = default);
+        
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<DataType> DatatypesPutAsync(DataType body = default, System.Threading.CancellationToken cancellationToken = default);
+        
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<FileDefinition> FilesPostAsync(System.Guid? id = default, System.Guid? dataTypeId = default, System.Guid? objectOwnerId = default, FileParameter file = default, System.Threading.CancellationToken cancellationToken = default);
+        
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<FileDefinition> FilesPutAsync(System.Guid? id = default, FileParameter file = default, System.Threading.CancellationToken cancellationToken = default);
+        
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<FileDefinition> FilesStatusAsync(FileStatusUpdate body = default, System.Threading.CancellationToken cancellationToken = default);
+        
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task FilesMetadataAsync(System.Guid id, Metadata body = default, System.Threading.CancellationToken cancellationToken = default);
+        
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<FileDefinition> FilesDefinitionPutAsync(FileDefinition body = default, System.Threading.CancellationToken cancellationToken = default);
+    }
+}
