@@ -46,7 +46,7 @@ public static class ImportLogsHelper
 
         // Reopened after the save or copy above, so this manager sees the file as it now stands on
         // disk.
-        using (var reportFileManager = new ExcelManager(logsFilePath, logger, mapper, ServiceType.Unknown, new ExtendedType(typeof(Log)), new ExtendedType(typeof(ImportLog))))
+        using (var reportFileManager = new ExcelManager(logsFilePath, logger, mapper, ServiceType.None, new ExtendedType(typeof(Log)), new ExtendedType(typeof(ImportLog))))
         {
             InsertImportLogs(existingLogs, importLogs, reportFileManager, serviceModelTypes, worksheetNames);
             // Runs after the status column is inserted at index 1, so the row-number column lands

@@ -1,10 +1,10 @@
 namespace SELRANO.CLI.Application.Exceptions;
 /// <summary>
-/// Unknown comes last, so the numeric values of Insert and Update stay 0 and 1.
+/// Unknown comes last, so the numeric values of Create and Update stay 0 and 1.
 /// </summary>
 public enum ImportAction
 {
-    Insert,
+    Create,
     Update,
     Unknown
 }
@@ -18,6 +18,6 @@ public enum ObjectType
     Plant,
     MainSystem,
     Equipment,
-    Channels,
+    Channel,
     Designations,
 }

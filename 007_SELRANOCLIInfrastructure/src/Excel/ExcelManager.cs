@@ -30,7 +30,7 @@ namespace SELRANO.CLI.Infrastructure.Excel
         private readonly IMapper _mapper;
         private readonly ILogger _log;
 
-        public ExcelManager(string filePath, ILogger logger, IMapper mapper, ServiceType serviceType, params ExtendedType[] args)
+        public ExcelManager(string filePath, ILogger logger, IMapper mapper, ServiceType serviceType = ServiceType.None, params ExtendedType[] args)
         {
             // The sheets are created or rebuilt as soon as the file is opened, before anything is
             // read from it.

@@ -38,6 +38,10 @@ public class ExcelException : Exception
         _expectedType = expectedType;
     }
 
+    public ExcelException(string message, Exception exception = null) : base(message, exception)
+    {
+    }
+
     /// <summary>
     /// Replaces the default text, so the stack trace and inner exception are left out of the
     /// output. Each field goes on its own line.

@@ -5,7 +5,7 @@ namespace SELRANO.CLI.Infrastructure.Models
     /// </summary>
     public enum OperationStatus
     {
-        Succeed,
+        Success,
         Failed
     }
 }
