@@ -1,6 +1,7 @@
 namespace SELRANO.Designations.Clients.v1_1
 {
     using System = global::System;
+    using FileParameter = SELRANO.SDK.Clients.FileParameter;
 
     [System.CodeDom.Compiler.GeneratedCode("NSwag", "13.19.0.0 (NJsonSchema v10.9.0.0 (Newtonsoft.Json v13.0.0.0))")]
     public interface IDesignationsClient

@@ -13,8 +13,7 @@
 
 namespace SELRANO.Designations.Clients.v1_1
 {
-    using ApiException = SELRANO.SDK.Clients.ApiException;
-    using ApiResponse = SELRANO.SDK.Clients.ApiResponse;
+    using ApiException = SELRANO.SDK.Clients.SELRANOException;
     using FileParameter = SELRANO.SDK.Clients.FileParameter;
     using ProblemDetails = SELRANO.SDK.Clients.ProblemDetails;
 

@@ -1,6 +1,8 @@
 namespace SELRANO.Files.Clients.v1_0
 {
     using System = global::System;
+    using FileResponse = SELRANO.Files.Clients.v1_3.FileResponse;
+    using FileParameter = SELRANO.SDK.Clients.FileParameter;
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.3.11.0 (Newtonsoft.Json v13.0.0.0)")]
     public class DataType

@@ -1,6 +1,12 @@
 namespace SELRANO.Files.Clients.v1_2
 {
     using System = global::System;
+    using DataType = SELRANO.Files.Clients.v1_0.DataType;
+    using FileDefinition = SELRANO.Files.Clients.v1_0.FileDefinition;
+    using FileStatusUpdate = SELRANO.Files.Clients.v1_0.FileStatusUpdate;
+    using Metadata = SELRANO.Files.Clients.v1_0.Metadata;
+    using FileResponse = SELRANO.Files.Clients.v1_3.FileResponse;
+    using FileParameter = SELRANO.SDK.Clients.FileParameter;
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.3.11.0 (Newtonsoft.Json v13.0.0.0)")]
     public enum SELRANOObjectType

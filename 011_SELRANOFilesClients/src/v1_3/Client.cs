@@ -1,6 +1,9 @@
 namespace SELRANO.Files.Clients.v1_3
 {
     using System = global::System;
+    using FileDefinition = SELRANO.Files.Clients.v1_0.FileDefinition;
+    using Metadata = SELRANO.Files.Clients.v1_0.Metadata;
+    using FileParameter = SELRANO.SDK.Clients.FileParameter;
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.3.11.0 (Newtonsoft.Json v13.0.0.0)")]
     public enum SELRANOObjectType
@@ -27,6 +30,7 @@ namespace SELRANO.Files.Clients.v1_3
         
         /// <exception cref="ApiException">A server side error occurred.</exception>
         System.Threading.Tasks.Task<FileDefinition> FilesGetAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+        System.Threading.Tasks.Task<FileDefinition> FilesGetAsync(System.Guid id);
         
         /// <param name="cancellationToken">A cancellation token that can be used by other objects or threads to receive notice of cancellation.</param>
         /// <exception cref="ApiException">A server side error occurred.</exception>

@@ -1,4 +1,3 @@
-using SELRANO.SDK.Clients.Common;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -1,9 +1,11 @@
-using SELRANO.SDK.Clients.Common;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Net.Http;
 using System.Threading.Tasks;
+using Channel = SELRANO.Signals.Clients.v1_0.Channel;
+using ChannelCommon = SELRANO.Signals.Clients.v1_0.ChannelCommon;
+using Signal = SELRANO.Signals.Clients.v1_0.Signal;
 
 namespace SELRANO.Signals.Clients.v1_1
 {

@@ -17,9 +17,12 @@
 namespace SELRANO.Signals.Clients.v1_2
 {
     using System = global::System;
+    using ChannelCommon = SELRANO.Signals.Clients.v1_0.ChannelCommon;
+    using Signal = SELRANO.Signals.Clients.v1_0.Signal;
+    using FileParameter = SELRANO.SDK.Clients.FileParameter;
 
     [System.CodeDom.Compiler.GeneratedCode("NSwag", "13.19.0.0 (NJsonSchema v10.9.0.0 (Newtonsoft.Json v13.0.0.0))")]
-    public interface ISignalsClient
+    public partial interface ISignalsClient
     {
         /// <param name="cancellationToken">A cancellation token that can be used by other objects or threads to receive notice of cancellation.</param>
         /// <returns>OK</returns>
