@@ -29,7 +29,7 @@ public static class Export
         get
         {
             var command = new Command("export", "Exports signals data (channels) to Excel-file");
-            CommandExtensions.AddBaseAPIOptions(command);
+            SELRANO.CLI.Application.CommandExtensions.AddBaseAPIOptions(command);
             // The file name defaults to "Signals.xlsx" when no path is given. The ".xlsx" ending
             // is not enforced here, unlike in import and generate.
             command.AddArgument(new Argument<string>("pathtofile", () => "Signals.xlsx"));

@@ -30,7 +30,7 @@ public static class Import
         get
         {
             var command = new Command("import", "Imports signals data (channels) from Excel-file");
-            CommandExtensions.AddBaseAPIOptions(command);
+            SELRANO.CLI.Application.CommandExtensions.AddBaseAPIOptions(command);
             command.AddArgument(new Argument<string>("pathtofile"));
             command.Handler = CommandHandler.Create(new CommandDelegate(Execute));
             return command;

@@ -123,9 +123,9 @@ public class SignalsService
 
         var isEmpty = true;
 
-        using (var excelReader = new ExcelManager(filePath, _log, _mapper, ServiceType.Signals, new ExtendedType(typeof(Channel))))
+        using (var excelReader = new ExcelManager(filePath, _log, _mapper, ServiceType.Signals))
         {
-            var channels = excelReader.Read<Channel>(WorksheetName.Data).ToList();
+            var channels = excelReader.Read<Channel>(WorksheetName.None).ToList();
             if (channels.Any())
             {
                 isEmpty = false;
@@ -147,7 +147,7 @@ public class SignalsService
             throw new ArgumentException("Can't find file with path " + filePath);
 
         using var excelReader = new ExcelManager(filePath, _log, _mapper, ServiceType.Signals);
-        var objects = excelReader.Read<Channel>(WorksheetName.Data).ToList();
+        var objects = excelReader.Read<Channel>(WorksheetName.None).ToList();
 
         if (!objects.Any())
             return;

@@ -6,6 +6,7 @@ using Microsoft.Extensions.Logging;
 using System.CommandLine;
 using System.CommandLine.Binding;
 using System.CommandLine.Invocation;
+using System.Reflection;
 
 namespace SELRANO.CLI.ConsoleApp;
 
@@ -38,6 +39,7 @@ public static class Middleware
         }
         catch (Exception e) //anyother exception
         {
+            if (e is TargetInvocationException { InnerException: not null } invocation) e = invocation.InnerException;
             Console.ForegroundColor = ConsoleColor.Red;
             // Looks for the first exception in the InnerException chain whose type lives under
             // SELRANO.CLI; when none is found only the top-level message is shown.
@@ -97,7 +99,8 @@ public static class Middleware
 
         context.BindingContext.AddService(typeof(ApiOptions), s =>
         {
-            var apiOptions = new ApiOptions();
+            var modelBinder = new ModelBinder(typeof(ApiOptions));
+            var apiOptions = (ApiOptions)modelBinder.CreateInstance(context.BindingContext);
 
             if (File.Exists(configFilePath))
             {
@@ -105,18 +108,16 @@ public static class Middleware
                     .AddJsonFile(configFilePath, optional: true)
                     .Build();
 
-                var modelBinder = new ModelBinder(typeof(ApiOptions));
-                // Options bound from the command line are merged with the file values. The merged
-                // object is discarded and apiOptions, filled from the file alone, is what gets
-                // returned.
-                var args = (ApiOptions)modelBinder.CreateInstance(context.BindingContext);
-                configuration.Bind(apiOptions);
-                args.Merge(apiOptions);
+                // Options bound from the command line are kept; the file values fill only what
+                // the command line left null.
+                var fileOptions = new ApiOptions();
+                configuration.Bind(fileOptions);
+                apiOptions.Merge(fileOptions);
             }
             else
             {
-                // With no config file, every endpoint and credential comes from an environment
-                // variable of the same name; unset variables stay null.
+                // With no config file, every endpoint and credential the command line left unset
+                // comes from an environment variable of the same name; unset variables stay null.
                 apiOptions.Authority ??= Environment.GetEnvironmentVariable("Authority");
                 apiOptions.ClientId ??= Environment.GetEnvironmentVariable("ClientId");
                 apiOptions.ClientSecret ??= Environment.GetEnvironmentVariable("ClientSecret");
