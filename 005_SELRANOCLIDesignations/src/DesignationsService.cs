@@ -1,6 +1,5 @@
 using SELRANO.CLI.Application;
 using SELRANO.CLI.Designations.Clients.Interfaces;
-using SELRANO.CLI.Infrastructure.Common;
 using SELRANO.CLI.Infrastructure.Excel;
 using SELRANO.CLI.Infrastructure.Models;
 using AutoMapper;
@@ -49,7 +48,7 @@ public class DesignationsService
     {
         // Every design-scoped query below is restricted to these ids. Structures are not
         // design-scoped and are always exported in full.
-        var includeDesignIds = (await _processCLIClient!.GetEntityIdsFromInstance(SELRANOObjectType.Entity)).ToList();
+        var includeDesignIds = (await _processCLIClient!.GetEntityIdsFromInstance(SELRANOObjectType.Design)).ToList();
         ExcelManager excelWriter;
         switch (only)
         {
@@ -60,7 +59,7 @@ public class DesignationsService
                     filePath,
                     _logger,
                     _mapper,
-                    ServiceType.Designation,
+                    ServiceType.Designations,
                     new ExtendedType(typeof(Data), null),
                     new ExtendedType(typeof(DesignObject), await GetAdditionalProperties<DesignObject>(includeDesignIds)));
                 try
@@ -79,7 +78,7 @@ public class DesignationsService
                     filePath,
                     _logger,
                     _mapper,
-                    ServiceType.Designation,
+                    ServiceType.Designations,
                     new ExtendedType(typeof(Data), null),
                     new ExtendedType(typeof(Design), await GetAdditionalProperties<Design>(includeDesignIds)));
                 try
@@ -99,7 +98,7 @@ public class DesignationsService
                     filePath,
                     _logger,
                     _mapper,
-                    ServiceType.Designation,
+                    ServiceType.Designations,
                     new ExtendedType(typeof(Data), null),
                     new ExtendedType(typeof(DesignStructure), null));
                 try
@@ -118,7 +117,7 @@ public class DesignationsService
                     filePath,
                     _logger,
                     _mapper,
-                    ServiceType.Designation,
+                    ServiceType.Designations,
                     new ExtendedType(typeof(Data), null),
                     new ExtendedType(typeof(Structure), await GetAdditionalProperties<Structure>()));
                 try
@@ -139,7 +138,7 @@ public class DesignationsService
                     filePath,
                     _logger,
                     _mapper,
-                    ServiceType.Designation,
+                    ServiceType.Designations,
                     new ExtendedType(typeof(ExportSelection), null), 
                     new ExtendedType(typeof(Data), null),
                     new ExtendedType(typeof(DesignObject), await GetAdditionalProperties<DesignObject>(includeDesignIds)),
@@ -183,7 +182,7 @@ public class DesignationsService
             filePath,
             _logger,
             _mapper,
-            ServiceType.Designation,
+            ServiceType.Designations,
             new ExtendedType(typeof(DesignObject), null),
             new ExtendedType(typeof(Design), null),
             new ExtendedType(typeof(DesignStructure), null),
@@ -213,7 +212,7 @@ public class DesignationsService
                    filePath,
                    _logger,
                    _mapper,
-                   ServiceType.Designation))
+                   ServiceType.Designations))
         {
             if (only != null)
                 await UpsertOnlyAsync(only.Value, from, importLogs, excelManager);
@@ -231,19 +230,19 @@ public class DesignationsService
         // which skips no rows.
         if (only == DesignationsObjectType.Structure)
         {
-            var structures = excelManager.Read<Structure>(WorksheetName.Structure, importLogs);
+            var structures = excelManager.Read<Structure>(WorksheetName.Structures, importLogs);
             await UpsertAsync(structures, importLogs, from ?? default);
         }
 
         if (only == DesignationsObjectType.DesignStructure)
         {
-            var designStructures = excelManager.Read<DesignStructure>(WorksheetName.DesignStructure, importLogs);
+            var designStructures = excelManager.Read<DesignStructure>(WorksheetName.DesignStructures, importLogs);
             await UpsertAsync(designStructures, importLogs, from ?? default);
         }
 
         if (only == DesignationsObjectType.Design)
         {
-            var designs = excelManager.Read<Design>(WorksheetName.Design, importLogs);
+            var designs = excelManager.Read<Design>(WorksheetName.Designs, importLogs);
             // An empty design object list means no parameters are carried over from design objects
             // onto the designs.
             await UpsertAsync(designs, new List<DesignObject>(), importLogs, from ?? default);
@@ -253,7 +252,7 @@ public class DesignationsService
         {
             // Sorting by design name groups each design's objects together before occurrences are
             // looked up.
-            var designObjects = excelManager.Read<DesignObject>(WorksheetName.DesignObject, importLogs)
+            var designObjects = excelManager.Read<DesignObject>(WorksheetName.DesignObjects, importLogs)
                 .OrderBy(x => x.Design).ToList();
             var designObjectsWithOccurrences = await GetDesignObjectWithOccurrencesAsync(designObjects, importLogs, from ?? default);
             await UpsertAsync(designObjectsWithOccurrences, importLogs, from ?? default);
@@ -269,10 +268,10 @@ public class DesignationsService
     {
         // Each Read adds validation errors to importLogs, keyed by sheet and row. The upserts
         // below skip those rows.
-        var designObjects = excelManager.Read<DesignObject>(WorksheetName.DesignObject, importLogs).ToList();
-        var designs = excelManager.Read<Design>(WorksheetName.Design, importLogs).ToList();
-        var structures = excelManager.Read<Structure>(WorksheetName.Structure, importLogs).ToList();
-        var designStructures = excelManager.Read<DesignStructure>(WorksheetName.DesignStructure, importLogs).ToList();
+        var designObjects = excelManager.Read<DesignObject>(WorksheetName.DesignObjects, importLogs).ToList();
+        var designs = excelManager.Read<Design>(WorksheetName.Designs, importLogs).ToList();
+        var structures = excelManager.Read<Structure>(WorksheetName.Structures, importLogs).ToList();
+        var designStructures = excelManager.Read<DesignStructure>(WorksheetName.DesignStructures, importLogs).ToList();
         
         var designObjectsList = 
             designObjects
@@ -332,10 +331,10 @@ public class DesignationsService
             var design = designsList[designsIndex];
             // A row that failed validation on read is not sent to the service.
             if (importLogs.Any(x => 
-                    x.Sheet == WorksheetName.Design
+                    x.Sheet == WorksheetName.Designs
                     && x.RowNumber == lineNumber
-                    && x.Operation == Operation.Validation
-                    && x.Status == OperationStatus.Error))
+                    && x.Operation == Operation.Read
+                    && x.Status == OperationStatus.Failed))
                 continue;
             if (groupedDesignObjects.Any(x => string.Equals(x.DesignName, design.Name, StringComparison.OrdinalIgnoreCase)))
                 foreach (var parameter in groupedDesignObjects.First(x => string.Equals(x.DesignName, design.Name, StringComparison.OrdinalIgnoreCase)).Parameters)
@@ -352,7 +351,7 @@ public class DesignationsService
                 importLogs.Add(log);
                 // A failed create stops the rest of this sheet. Later rows are neither attempted
                 // nor logged.
-                if (log.Status == OperationStatus.Error)
+                if (log.Status == OperationStatus.Failed)
                     return;
                 // Created designs are updated straight away with the same row data.
                 var (_, updateLog) = await UpdateDesign(design, createdDesign!, lineNumber, numDesigns);
@@ -383,10 +382,10 @@ public class DesignationsService
             var lineNumber = structureIndex + 2;
             var structure = structuresList[structureIndex];
             if (importLogs.Any(x =>
-                    x.Sheet == WorksheetName.Structure
+                    x.Sheet == WorksheetName.Structures
                     && x.RowNumber == lineNumber
-                    && x.Operation == Operation.Validation
-                    && x.Status == OperationStatus.Error))
+                    && x.Operation == Operation.Read
+                    && x.Status == OperationStatus.Failed))
                 continue;
             var existingStructure = existingStructures.FirstOrDefault(x => string.Equals(x.Name, structure.Name, StringComparison.OrdinalIgnoreCase));
             if (existingStructure is not null)
@@ -398,7 +397,7 @@ public class DesignationsService
             {
                 var (createdStructure, log) = await CreateStructure(structure, lineNumber, numStructures);
                 importLogs.Add(log);
-                if (log.Status == OperationStatus.Error)
+                if (log.Status == OperationStatus.Failed)
                     return;
                 var (_, updateLog) = await UpdateStructure(structure, createdStructure!, lineNumber, numStructures);
                 importLogs.Add(updateLog);
@@ -428,10 +427,10 @@ public class DesignationsService
             var lineNumber = designObjectIndex + 2;
             var designObjectWithOccurrences = designObjectsWithOccurrences[designObjectIndex];
             if (importLogs.Any(x =>
-                    x.Sheet == WorksheetName.DesignObject
+                    x.Sheet == WorksheetName.DesignObjects
                     && x.RowNumber == lineNumber
-                    && x.Operation == Operation.Validation
-                    && x.Status == OperationStatus.Error))
+                    && x.Operation == Operation.Read
+                    && x.Status == OperationStatus.Failed))
                 continue;
             // A missing required field is logged as a failed create for the row, and the loop
             // moves on. It does not stop the sheet.
@@ -443,12 +442,12 @@ public class DesignationsService
             {
                 importLogs.Add(new ImportLog
                 {
-                    Sheet = WorksheetName.DesignObject,
+                    Sheet = WorksheetName.DesignObjects,
                     RowNumber = lineNumber,
                     Entity = nameof(DesignObject),
                     Operation = Operation.Create,
                     DateTime = DateTime.UtcNow,
-                    Status = OperationStatus.Error,
+                    Status = OperationStatus.Failed,
                     OperationStatusMessage = ex.Message
                 });
                 continue;
@@ -458,12 +457,12 @@ public class DesignationsService
             {
                 importLogs.Add(new ImportLog
                 {
-                    Sheet = WorksheetName.DesignObject,
+                    Sheet = WorksheetName.DesignObjects,
                     RowNumber = lineNumber,
                     Entity = nameof(DesignObject),
                     Operation = Operation.Create,
                     DateTime = DateTime.UtcNow,
-                    Status = OperationStatus.Error,
+                    Status = OperationStatus.Failed,
                     OperationStatusMessage = $"Design with name {designObjectWithOccurrences.designObject.Design} does not exist"
                 });
                 continue;
@@ -471,10 +470,10 @@ public class DesignationsService
             // Matched on both design id and object id. When nothing matches, FirstOrDefault
             // returns the default tuple, whose designObject is null, so the row is created.
             var existingDesignObject = existingDesignObjects.FirstOrDefault(x => 
-                x.id == existingDesign.Id 
+                x.DesignId == existingDesign.Id 
                 &&
-                x.designObject.Id == designObjectWithOccurrences.designObject.Id)
-                .designObject;
+                x.DesignObject.Id == designObjectWithOccurrences.designObject.Id)
+                .DesignObject;
             if (existingDesignObject is not null)
             {
                 var (_, log) = await UpdateDesignObject(
@@ -489,7 +488,7 @@ public class DesignationsService
                     existingDesign, designObjectWithOccurrences.designObject, lineNumber, numDesignObjects, includeDesignIds);
                 importLogs.Add(log);
                 // As with designs, a failed create stops the remaining design object rows.
-                if (log.Status == OperationStatus.Error)
+                if (log.Status == OperationStatus.Failed)
                     return;
                 var (_, updateLog) = await UpdateDesignObject(
                     existingDesign, designObjectWithOccurrences,
@@ -527,10 +526,10 @@ public class DesignationsService
             // Uses the same header offset as the upsert loops: index 0 is sheet row 2.
             var lineNumber = designObjectIndex + 2;
             if (importLogs.Any(x =>
-                    x.Sheet == WorksheetName.DesignObject
+                    x.Sheet == WorksheetName.DesignObjects
                     && x.RowNumber == lineNumber
-                    && x.Operation == Operation.Validation
-                    && x.Status == OperationStatus.Error))
+                    && x.Operation == Operation.Read
+                    && x.Status == OperationStatus.Failed))
                 continue;
             var designObject = designObjects[designObjectIndex];
             var objectOccurrences = await _designationsClient.GetOrCreateObjectOccurrencesAsync(designObject, importLogs, lineNumber);
@@ -572,8 +571,8 @@ public class DesignationsService
     {
         // Only these four entity sheets get per-row results in the log workbook.
         var types = new List<Type>{typeof(DesignObject), typeof(Design), typeof(Structure), typeof(DesignStructure)};
-        var worksheets = new HashSet<string>{WorksheetName.DesignObject.ToString(), WorksheetName.Design.ToString(), 
-            WorksheetName.DesignStructure.ToString(), WorksheetName.Structure.ToString()};
+        var worksheets = new HashSet<string>{WorksheetName.DesignObjects.ToString(), WorksheetName.Designs.ToString(), 
+            WorksheetName.DesignStructures.ToString(), WorksheetName.Structures.ToString()};
         ImportLogsHelper.InsertLogs(originalFilePath, logsFilePath, importLogs, types, worksheets, _logger, _mapper);
     }
     
@@ -586,7 +585,7 @@ public class DesignationsService
     {
         var importLog = new ImportLog
         {
-            Sheet = WorksheetName.Design,
+            Sheet = WorksheetName.Designs,
             RowNumber = lineNumber,
             Entity = nameof(Design),
             Status = OperationStatus.Success,
@@ -609,7 +608,7 @@ public class DesignationsService
         catch (Exception ex)
         {
             importLog.OperationStatusMessage = ex.Message;
-            importLog.Status = OperationStatus.Error;
+            importLog.Status = OperationStatus.Failed;
         }
         return (createdDesign, importLog);
     }
@@ -623,7 +622,7 @@ public class DesignationsService
     {
         var importLog = new ImportLog
         {
-            Sheet = WorksheetName.Design,
+            Sheet = WorksheetName.Designs,
             RowNumber = lineNumber,
             Entity = nameof(Design),
             Operation = Operation.Update,
@@ -645,7 +644,7 @@ public class DesignationsService
         catch (Exception ex)
         {
             importLog.OperationStatusMessage = ex.Message;
-            importLog.Status = OperationStatus.Error;
+            importLog.Status = OperationStatus.Failed;
         }
         return (updatedDesign, importLog);
     }
@@ -658,7 +657,7 @@ public class DesignationsService
     {
         var importLog = new ImportLog
         {
-            Sheet = WorksheetName.Structure,
+            Sheet = WorksheetName.Structures,
             RowNumber = lineNumber,
             Entity = nameof(Structure),
             Operation = Operation.Create,
@@ -677,7 +676,7 @@ public class DesignationsService
         catch (Exception ex)
         {
             importLog.OperationStatusMessage = ex.Message;
-            importLog.Status = OperationStatus.Error;
+            importLog.Status = OperationStatus.Failed;
         }
         return (createdStructure, importLog);
     }
@@ -691,7 +690,7 @@ public class DesignationsService
     {
         var importLog = new ImportLog
         {
-            Sheet = WorksheetName.Structure,
+            Sheet = WorksheetName.Structures,
             RowNumber = lineNumber,
             Entity = nameof(Structure),
             Operation = Operation.Update,
@@ -712,7 +711,7 @@ public class DesignationsService
         catch (Exception ex)
         {
             importLog.OperationStatusMessage = ex.Message;
-            importLog.Status = OperationStatus.Error;
+            importLog.Status = OperationStatus.Failed;
         }
         return (updatedStructure, importLog);
     }
@@ -726,7 +725,7 @@ public class DesignationsService
     {
         var importLog = new ImportLog
         {
-            Sheet = WorksheetName.DesignObject,
+            Sheet = WorksheetName.DesignObjects,
             RowNumber = lineNumber,
             Entity = nameof(DesignObject),
             Operation = Operation.Create,
@@ -745,7 +744,7 @@ public class DesignationsService
         catch (Exception ex)
         {
             importLog.OperationStatusMessage = ex.Message;
-            importLog.Status = OperationStatus.Error;
+            importLog.Status = OperationStatus.Failed;
         }
         return (createdDesignObject, importLog);
     }
@@ -761,7 +760,7 @@ public class DesignationsService
     {
         var importLog = new ImportLog
         {
-            Sheet = WorksheetName.DesignObject,
+            Sheet = WorksheetName.DesignObjects,
             RowNumber = lineNumber,
             Entity = nameof(DesignObject),
             Operation = Operation.Update,
@@ -785,7 +784,7 @@ public class DesignationsService
         catch (Exception ex)
         {
             importLog.OperationStatusMessage = ex.Message;
-            importLog.Status = OperationStatus.Error;
+            importLog.Status = OperationStatus.Failed;
         }
         return (updatedDesignObject, importLog);
     }
@@ -806,7 +805,7 @@ public class DesignationsService
         else if (typeof(T) == typeof(Design))
         {
             additionalProperties.AddRange(await _designationsClient.GetParameterNamesAsync(includeDesignIds));
-            additionalProperties.AddRange(await _designationsClient.GetPropertyNamesAsync());
+            additionalProperties.AddRange(await _designationsClient.GetPropertyNamesAsync(ClientModels.ApplicationRule.Design));
         }
         else if (typeof(T) == typeof(Structure))
         {

@@ -31,7 +31,7 @@ namespace SELRANO.CLI.Designations
             get
             {
                 var command = new Command("export", "Export designation information to Excel-file");
-                CommandExtensions.AddBaseAPIOptions(command);
+                SELRANO.CLI.Application.CommandExtensions.AddBaseAPIOptions(command);
                 // Nullable in the handler, so leaving the option out exports every tab.
                 command.AddOption(new Option("--only", "If specified, only this tab of the excel sheet will be exported")
                 {

@@ -29,7 +29,7 @@ namespace SELRANO.CLI.Designations
             get
             {
                 var command = new Command("import", "Import designation information from Excel-file");
-                CommandExtensions.AddBaseAPIOptions(command);
+                SELRANO.CLI.Application.CommandExtensions.AddBaseAPIOptions(command);
                 command.AddOption(new Option("--only", "If specified, only this tab of the excel sheet will be imported")
                 {
                      Argument = new Argument<DesignationsObjectType>("tabname")

@@ -8,8 +8,11 @@ using DesignationsModel = SELRANO.Designations.Clients.v1_1;
 using Microsoft.Extensions.Caching.Memory;
 using Microsoft.Extensions.Logging;
 using System.Text.RegularExpressions;
+using IDesignationsClient = SELRANO.CLI.Designations.Clients.Interfaces.IDesignationsClient;
 
 namespace SELRANO.CLI.Designations.Clients;
+using StructureNode = SELRANO.Designations.Clients.v1_1.StructureNode;
+using StructureNodeReference = SELRANO.Designations.Clients.v1_1.StructureNodeReference;
 
 class DesignationsClient : IDesignationsClient
 {
@@ -29,7 +32,7 @@ class DesignationsClient : IDesignationsClient
         // Get all properties of a specific applicationRule so we can load them as columns in excel
         return (await GetCachedPropertyDefinitionsAsync())
             .Where(x => x.ApplicationRule == applicationRule)
-            .Select(x => $"{nameof(Property)}:{x.Name}");
+            .Select(x => $"Property:{x.Name}");
     }
 
     public async Task<IEnumerable<string>> GetStructurePropertiesAsync(List<Guid>? includeDesignIds = null)
@@ -71,7 +74,7 @@ class DesignationsClient : IDesignationsClient
         return (await GetCachedLatestDesignsAsync(includeDesignIds))
             .SelectMany(x => x.Parameters)
             .DistinctBy(x => x.Name)
-            .Select(x => $"{nameof(Parameter)}:{x.Name}");
+            .Select(x => $"Parameter:{x.Name}");
     }
 
     public async Task<IEnumerable<string>> GetSchemaNamesAsync()
@@ -441,16 +444,16 @@ class DesignationsClient : IDesignationsClient
             var lineNumber = designStructures.IndexOf(designStructure) + 2;
 
             //If any other rows with the same design structure combination has been logged as failed, don't process this row
-            if (importLogs.Any(x => x.Sheet == WorksheetName.designstructure && x.RowNumber == lineNumber && x.Operation == Operation.validate && x.Status == OperationStatus.fail)) continue;
+            if (importLogs.Any(x => x.Sheet == WorksheetName.DesignStructures && x.RowNumber == lineNumber && x.Operation == Operation.Read && x.Status == OperationStatus.Failed)) continue;
 
             var importLog = new ImportLog
             {
-                Sheet = WorksheetName.designstructure,
+                Sheet = WorksheetName.DesignStructures,
                 RowNumber = lineNumber,
                 Entity = nameof(Design),
-                Operation = Operation.update,
+                Operation = Operation.Update,
                 DateTime = DateTime.UtcNow,
-                Status = OperationStatus.success,
+                Status = OperationStatus.Success,
                 OperationStatusMessage = $"Design with name {designStructure.Design} is linked to Structure {designStructure.Structure}"
             };
 
@@ -516,7 +519,7 @@ class DesignationsClient : IDesignationsClient
             }
             catch (Exception ex)
             {
-                importLog.Status = OperationStatus.fail;
+                importLog.Status = OperationStatus.Failed;
                 importLog.OperationStatusMessage = ex.Message;
             }
 
@@ -562,10 +565,10 @@ class DesignationsClient : IDesignationsClient
                 Parameter = designObjectReference
                     .DesignObject
                     .Parameters
-                    .Select(parameter => new KeyValuePair<string, string>($"{nameof(Parameter)}:{parameter.Name}", "Yes"))
+                    .Select(parameter => new KeyValuePair<string, string>($"Parameter:{parameter.Name}", "Yes"))
                     .ToDictionary(x => x.Key, x => x.Value),
                 Property = objectOccurrences
-                    .SelectMany(objOcc => objOcc.PropertyNames.Select(y => new KeyValuePair<string, object?>($"{nameof(Property)}:{objOcc.StructureName}:{y.Name}", y.Value)))
+                    .SelectMany(objOcc => objOcc.PropertyNames.Select(y => new KeyValuePair<string, object?>($"Property:{objOcc.StructureName}:{y.Name}", y.Value)))
                     .ToDictionary(x => x.Key, x => x.Value)
             };
          
@@ -653,12 +656,12 @@ class DesignationsClient : IDesignationsClient
             {
                 importLogs.Add(new ImportLog
                 {
-                    Sheet = WorksheetName.objectoccurence,
+                    Sheet = WorksheetName.DesignObjects,
                     RowNumber = lineNumber,
                     Entity = nameof(DesignationsModel.StructureNode),
-                    Operation = Operation.create,
+                    Operation = Operation.Create,
                     DateTime = DateTime.UtcNow,
-                    Status = OperationStatus.fail,
+                    Status = OperationStatus.Failed,
                     OperationStatusMessage = $"Structure with name {structureName} does not exist or is deprecated"
                 });
                 
@@ -671,12 +674,12 @@ class DesignationsClient : IDesignationsClient
             {
                 importLogs.Add(new ImportLog
                 {
-                    Sheet = WorksheetName.objectoccurence,
+                    Sheet = WorksheetName.DesignObjects,
                     RowNumber = lineNumber,
                     Entity = nameof(DesignationsModel.StructureNode),
-                    Operation = Operation.create,
+                    Operation = Operation.Create,
                     DateTime = DateTime.UtcNow,
-                    Status = OperationStatus.fail,
+                    Status = OperationStatus.Failed,
                     OperationStatusMessage = $"There are missing or invalid levels in structure with name {structureName}"
                 });
                 
@@ -729,7 +732,7 @@ class DesignationsClient : IDesignationsClient
                     importLogs.Add(createResult.importLog);
 
                     //If there is an exception occurred while creating structure node, break, because we cannot go to the next reference without parent id
-                    if (createResult.importLog.Status != OperationStatus.success)
+                    if (createResult.importLog.Status != OperationStatus.Success)
                     {
                         exceptionOccurred = true;
                         break;
@@ -760,7 +763,7 @@ class DesignationsClient : IDesignationsClient
 
                     importLogs.Add(updateResult.importLog);
 
-                    if (updateResult.importLog.Status == OperationStatus.success)
+                    if (updateResult.importLog.Status == OperationStatus.Success)
                     {
                         // The stale cached entry is replaced with the returned node, so later rows
                         // merge properties into the updated version.
@@ -862,12 +865,12 @@ class DesignationsClient : IDesignationsClient
         {
             var importLog = new ImportLog
             {
-                Sheet = WorksheetName.objectoccurence,
+                Sheet = WorksheetName.DesignObjects,
                 RowNumber = lineNumber,
                 Entity = nameof(DesignationsModel.StructureNode),
-                Operation = Operation.create,
+                Operation = Operation.Create,
                 DateTime = DateTime.UtcNow,
-                Status = OperationStatus.success,
+                Status = OperationStatus.Success,
             };
 
             var offspring = new DesignationsModel.StructureNode
@@ -894,7 +897,7 @@ class DesignationsClient : IDesignationsClient
             catch(Exception ex)
             {
                 importLog.OperationStatusMessage = ex.Message;
-                importLog.Status = OperationStatus.fail;
+                importLog.Status = OperationStatus.Failed;
             }
            
             // On failure the node is null and the log status is fail. The caller stops walking
@@ -911,12 +914,12 @@ class DesignationsClient : IDesignationsClient
 
         var importLog = new ImportLog
         {
-            Sheet = WorksheetName.objectoccurence,
+            Sheet = WorksheetName.DesignObjects,
             RowNumber = lineNumber,
             Entity = nameof(DesignationsModel.StructureNode),
-            Operation = Operation.update,
+            Operation = Operation.Update,
             DateTime = DateTime.UtcNow,
-            Status = OperationStatus.success,
+            Status = OperationStatus.Success,
             OperationStatusMessage = $"StructureNode with name {structureNode.Name} is linked to properties"
         };
 
@@ -964,7 +967,7 @@ class DesignationsClient : IDesignationsClient
         catch (Exception ex)
         {
             importLog.OperationStatusMessage = ex.Message;
-            importLog.Status = OperationStatus.fail;
+            importLog.Status = OperationStatus.Failed;
         }
 
         return (updatedStructureNode, importLog);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using SELRANO.CLI.Application.Models;
 using SELRANO.CLI.Infrastructure.Models;
 
 namespace SELRANO.CLI.Designations.Clients.Interfaces
@@ -136,6 +135,6 @@ namespace SELRANO.CLI.Designations.Clients.Interfaces
         /// Get latest DesignObjects in cache
         /// </summary>
         /// <param name="includeDesignIds">Target DesignIds</param>
-        Task<List<(Guid designId, string schemaName, SELRANO.Designations.Clients.v1_1.DesignObject designObject)>> GetCachedLatestDesignObjectsAsync(List<Guid> includeDesignIds = null);
+        Task<List<(Guid DesignId, string DesignName, SELRANO.Designations.Clients.v1_1.DesignObject DesignObject)>> GetCachedLatestDesignObjectsAsync(List<Guid> includeDesignIds = null);
     }
 }
