@@ -10,6 +10,7 @@ using SELRANO.Process.Clients.v1_0;
 using AutoMapper;
 using Microsoft.Extensions.Logging;
 using Organization = SELRANO.CLI.Assets.Models.Organization;
+using IAssetsClient = SELRANO.CLI.Assets.Clients.Interfaces.IAssetsClient;
 using Plant = SELRANO.CLI.Assets.Models.Plant;
 using MainSystem = SELRANO.CLI.Assets.Models.MainSystem;
 using Equipment = SELRANO.CLI.Assets.Models.Equipment;
@@ -98,7 +99,7 @@ namespace SELRANO.CLI.Assets
                         filePath,
                         _logger,
                         _mapper,
-                        ServiceType.Process,
+                        ServiceType.Assets,
                         new(typeof(Data), null),
                         new(typeof(MainSystem), await GetAdditionalProperties<MainSystem>()));
 
@@ -237,14 +238,14 @@ namespace SELRANO.CLI.Assets
         {
             if (only.Contains(AssetsObjectType.Organization))
             {
-                var organizations = excelManager.Read<Organization>(WorksheetName.EntryPage).ToList();
+                var organizations = excelManager.Read<Organization>(WorksheetName.None).ToList();
                 if (organizations.Any())
                     await UpsertAsync(organizations);
             }
 
             if (only.Contains(AssetsObjectType.Plant))
             {
-                var plants = excelManager.Read<Plant>(WorksheetName.EntryPage).ToList();
+                var plants = excelManager.Read<Plant>(WorksheetName.None).ToList();
                 if (plants.Any())
                     await UpsertAsync(plants);
             }
@@ -268,8 +269,8 @@ namespace SELRANO.CLI.Assets
         {
             // All four sheets are read before any upsert runs, so parse failures for main systems
             // and equipment are already in importLogs when their rows are processed.
-            var organizations = excelManager.Read<Organization>(WorksheetName.EntryPage).ToList();
-            var filePlants = excelManager.Read<Plant>(WorksheetName.EntryPage).ToList();
+            var organizations = excelManager.Read<Organization>(WorksheetName.None).ToList();
+            var filePlants = excelManager.Read<Plant>(WorksheetName.None).ToList();
             var fileMainSystems = excelManager.Read<MainSystem>(WorksheetName.MainSystems, importLogs).ToList();
             var fileEquipment = excelManager.Read<Equipment>(WorksheetName.Equipment, importLogs).ToList();
 
@@ -433,10 +434,10 @@ namespace SELRANO.CLI.Assets
                 int lineNumber = currentMainSystemIndex + 2;
                 MainSystem mainSystem = mainSystemsList[currentMainSystemIndex];
 
-                // Rows the reader already logged as a failed CreateOrUpdate on this sheet are
+                // Rows the reader already logged as a failed Read on this sheet are
                 // skipped, so a row that could not be parsed is never sent to the service and is
                 // reported only once.
-                if (!importLogs.Any(x => x.Sheet == WorksheetName.MainSystems && x.RowNumber == lineNumber && x.Operation == Operation.CreateOrUpdate && x.Status == OperationStatus.Fail))
+                if (!importLogs.Any(x => x.Sheet == WorksheetName.MainSystems && x.RowNumber == lineNumber && x.Operation == Operation.Read && x.Status == OperationStatus.Failed))
                 {
                     // Matching is by name only, ignoring case and ignoring any Id in the row, so
                     // two rows with the same name both update the same main system and the second
@@ -453,7 +454,7 @@ namespace SELRANO.CLI.Assets
                     // one new row adds two log entries (CreateOnly, then UpdateOnly).
                     var createResponse = await CreateMainSystem(mainSystem, lineNumber, mainSystemsList.Count);
                     importLogs.Add(createResponse.Item2);
-                    if (createResponse.Item2.Status == OperationStatus.Fail)
+                    if (createResponse.Item2.Status == OperationStatus.Failed)
                     {
                         // If the create failed there is nothing to update, so the row ends with a
                         // single failed CreateOnly log entry.
@@ -478,7 +479,7 @@ namespace SELRANO.CLI.Assets
                 int lineNumber = currentIndex + 2;
                 Equipment equipment = equipmentList[currentIndex];
 
-                if (!importLogs.Any(x => x.Sheet == WorksheetName.Equipment && x.RowNumber == lineNumber && x.Operation == Operation.CreateOrUpdate && x.Status == OperationStatus.Fail))
+                if (!importLogs.Any(x => x.Sheet == WorksheetName.Equipment && x.RowNumber == lineNumber && x.Operation == Operation.Read && x.Status == OperationStatus.Failed))
                 {
                     // Existing equipment is matched by name only, ignoring case. Because each
                     // create or update also changes the cached list, later rows in the same file
@@ -495,7 +496,7 @@ namespace SELRANO.CLI.Assets
                     // one UpdateOnly log entry when both succeed.
                     var createResponse = await CreateEquipment(equipment, lineNumber, equipmentList.Count);
                     importLogs.Add(createResponse.Item2);
-                    if (createResponse.Item2.Status == OperationStatus.Fail)
+                    if (createResponse.Item2.Status == OperationStatus.Failed)
                     {
                         continue; // prohibited to update newly created empty equipment
                     }
@@ -525,7 +526,7 @@ namespace SELRANO.CLI.Assets
                 Entity = nameof(MainSystem),
                 Status = OperationStatus.Success,
                 DateTime = DateTime.UtcNow,
-                Operation = Operation.CreateOnly,
+                Operation = Operation.Create,
                 OperationStatusMessage = $"MainSystem with name {mainSystem.Name} is created",
             };
 
@@ -547,7 +548,7 @@ namespace SELRANO.CLI.Assets
                 // Failures are recorded in the log and not thrown, so one bad row does not stop
                 // the rest of the import. The returned main system stays null in that case.
                 importLog.OperationStatusMessage = error.Message;
-                importLog.Status = OperationStatus.Fail;
+                importLog.Status = OperationStatus.Failed;
             }
             return (createdMainSystem, importLog);
         }
@@ -559,7 +560,7 @@ namespace SELRANO.CLI.Assets
                 Sheet = WorksheetName.MainSystems,
                 RowNumber = lineNumber,
                 Entity = nameof(MainSystem),
-                Operation = Operation.UpdateOnly,
+                Operation = Operation.Update,
                 DateTime = DateTime.UtcNow,
                 Status = OperationStatus.Success,
                 OperationStatusMessage = $"MainSystem with name {mainSystem.Name} is updated"
@@ -580,7 +581,7 @@ namespace SELRANO.CLI.Assets
             catch (Exception error)
             {
                 importLog.OperationStatusMessage = error.Message;
-                importLog.Status = OperationStatus.Fail;
+                importLog.Status = OperationStatus.Failed;
             }
 
             return (updatedMainSystem, importLog);
@@ -595,7 +596,7 @@ namespace SELRANO.CLI.Assets
                 Entity = nameof(Equipment),
                 Status = OperationStatus.Success,
                 DateTime = DateTime.UtcNow,
-                Operation = Operation.CreateOnly,
+                Operation = Operation.Create,
                 OperationStatusMessage = $"Equipment with name {equipment.Name} is created"
             };
 
@@ -612,7 +613,7 @@ namespace SELRANO.CLI.Assets
             catch (Exception error)
             {
                 importLog.OperationStatusMessage = error.Message;
-                importLog.Status = OperationStatus.Fail;
+                importLog.Status = OperationStatus.Failed;
             }
 
             return (createdEquipment, importLog);
@@ -625,7 +626,7 @@ namespace SELRANO.CLI.Assets
                 Sheet = WorksheetName.Equipment,
                 RowNumber = lineNumber,
                 Entity = nameof(Equipment),
-                Operation = Operation.UpdateOnly,
+                Operation = Operation.Update,
                 DateTime = DateTime.UtcNow,
                 Status = OperationStatus.Success,
                 OperationStatusMessage = $"Equipment with name {equipment.Name} is updated"
@@ -645,7 +646,7 @@ namespace SELRANO.CLI.Assets
             catch (Exception error)
             {
                 importLog.OperationStatusMessage = error.Message;
-                importLog.Status = OperationStatus.Fail;
+                importLog.Status = OperationStatus.Failed;
             }
 
             return (updatedEquipment, importLog);

@@ -1,7 +1,7 @@
-using System = global::System;
 
 namespace SELRANO.Assets.Clients.v1_5
 {
+    using System = global::System;
     [System.CodeDom.Compiler.GeneratedCode("NSwag", "13.19.0.0 (NJsonSchema v10.9.0.0 (Newtonsoft.Json v13.0.0.0))")]
     public interface IReadOnlyAssetsClient
     {

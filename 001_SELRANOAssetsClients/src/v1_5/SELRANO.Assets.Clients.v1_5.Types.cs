@@ -1,6 +1,6 @@
-using System = global::System;
 namespace SELRANO.Assets.Clients.v1_5
 {
+    using System = global::System;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "13.19.0.0 (NJsonSchema v10.9.0.0 (Newtonsoft.Json v13.0.0.0))")]
     public enum LayoutKind
     {

@@ -99,7 +99,7 @@ namespace SELRANO.CLI.Assets.Clients
             // AlwaysLatestVersion records that choice on the result.
             var lastVersion = string.Equals(designVersion, "latest", StringComparison.OrdinalIgnoreCase);
             if (lastVersion)
-                fetchedDesign = designs.FirstOrDefault(x => string.Equals(x.Name, designName, StringComparison.OrdinalIgnoreCase) && x.Status == SELRANO.Designations.Clients.v1_1.VersionStatus.Approved);
+                fetchedDesign = designs.FirstOrDefault(x => string.Equals(x.Name, designName, StringComparison.OrdinalIgnoreCase) && x.Status == SELRANO.Designations.Clients.v1_1.VersionStatus.Active);
             else if (int.TryParse(designVersion, out int intDesignVersion))
             {
                 fetchedDesign = designs.FirstOrDefault(x => string.Equals(x.Name, designName, StringComparison.OrdinalIgnoreCase) && x.Version == intDesignVersion);
@@ -900,10 +900,10 @@ namespace SELRANO.CLI.Assets.Clients
                         // null.
                         propertyToAdd.Value = propertyDefinition.Format switch
                         {
-                            PropertyDefinitionFormat.String => pString,
+                            PropertyDefinitionFormat.Text => pString,
                             PropertyDefinitionFormat.Integer => int.Parse(pString),
                             PropertyDefinitionFormat.Decimal => decimal.Parse(pString),
-                            PropertyDefinitionFormat.Datetime => DateTime.Parse(pString),
+                            PropertyDefinitionFormat.Date => DateTime.Parse(pString),
                             PropertyDefinitionFormat.Boolean => bool.Parse(pString),
                             _ => default
                         };

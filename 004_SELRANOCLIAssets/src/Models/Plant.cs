@@ -132,7 +132,7 @@ namespace SELRANO.CLI.Assets.Models
                 Region = plant.Address.Region,
                 ProjectCode = plant.ProjectCode,
                 ProjectNumber = plant.ProjectNumber,
-                Type = plant.Type,
+                Type = Enum.Parse<PlantType>(plant.Type.ToString()),
                 City = plant.Address.City,
                 PostalCode = plant.Address.PostalCode,
                 Street1 = plant.Address.Street1,
