@@ -182,7 +182,7 @@ namespace SELRANO.CLI.Files
             {
                 JobId = jobId,
                 JobOutputTypeId = jobOutputType.Id,
-                Output = output
+                Output = Newtonsoft.Json.Linq.JObject.Parse(output)
             };
              
             await dataProcessingClient.JoboutputPostAsync(jobOutput);

@@ -45,7 +45,7 @@ namespace Server
             lock (_collections)
             {
                 record = Copy(record);
-                record["id"] ??= Guid.NewGuid();
+                record["id"] ??= Guid.NewGuid().ToString();
                 Records(collection).Add(record);
                 return Copy(record);
             }
