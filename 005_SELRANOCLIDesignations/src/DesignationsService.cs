@@ -250,10 +250,8 @@ public class DesignationsService
 
         if (only == DesignationsObjectType.DesignObject)
         {
-            // Sorting by design name groups each design's objects together before occurrences are
-            // looked up.
             var designObjects = excelManager.Read<DesignObject>(WorksheetName.DesignObjects, importLogs)
-                .OrderBy(x => x.Design).ToList();
+                .ToList();
             var designObjectsWithOccurrences = await GetDesignObjectWithOccurrencesAsync(designObjects, importLogs, from ?? default);
             await UpsertAsync(designObjectsWithOccurrences, importLogs, from ?? default);
         }
@@ -275,7 +273,6 @@ public class DesignationsService
         
         var designObjectsList = 
             designObjects
-                .OrderBy(x => x.Design)
                 .ToList();
         
         if (designs.Any())
@@ -325,9 +322,9 @@ public class DesignationsService
             .ToList();
         for (var designsIndex = 0; designsIndex < designsList.Count; designsIndex++)
         {
-            // Row 1 of a sheet is the header, so list index 0 is sheet row 2. This is the row
-            // number validation errors were logged under.
-            var lineNumber = designsIndex + 2;
+            // Row 1 of a sheet is the header, so list index 0 is sheet row 2 plus the skipped rows.
+            // This is the row number validation errors were logged under.
+            var lineNumber = designsIndex + 2 + skip;
             var design = designsList[designsIndex];
             // A row that failed validation on read is not sent to the service.
             if (importLogs.Any(x => 
@@ -379,7 +376,7 @@ public class DesignationsService
             .ToList();
         for (var structureIndex = 0; structureIndex < structuresList.Count; structureIndex++)
         {
-            var lineNumber = structureIndex + 2;
+            var lineNumber = structureIndex + 2 + skip;
             var structure = structuresList[structureIndex];
             if (importLogs.Any(x =>
                     x.Sheet == WorksheetName.Structures
@@ -424,7 +421,7 @@ public class DesignationsService
         var existingDesignObjects = await _designationsClient.GetCachedLatestDesignObjectsAsync(includeDesignIds);
         for (var designObjectIndex = 0; designObjectIndex < designObjectsWithOccurrences.Count; designObjectIndex++)
         {
-            var lineNumber = designObjectIndex + 2;
+            var lineNumber = designObjectIndex + 2 + skip;
             var designObjectWithOccurrences = designObjectsWithOccurrences[designObjectIndex];
             if (importLogs.Any(x =>
                     x.Sheet == WorksheetName.DesignObjects
@@ -507,7 +504,7 @@ public class DesignationsService
         var designStructuresList = designStructures.Skip(skip).ToList();
         var numDesignStructures = designStructuresList.Count;
         _logger.LogInformation("Starting import of {numDesignStructures} design structures", numDesignStructures);
-        await _designationsClient.UpsertDesignStructuresAsync(designStructuresList, importLogs);
+        await _designationsClient.UpsertDesignStructuresAsync(designStructuresList, importLogs, skip);
     }
     
     /// <summary>
@@ -523,8 +520,8 @@ public class DesignationsService
         var rtnList = new List<(DesignObject designObject, List<ObjectOccurence> objectOccurances)>();
         for (var designObjectIndex = 0; designObjectIndex < designObjects.Count; designObjectIndex++)
         {
-            // Uses the same header offset as the upsert loops: index 0 is sheet row 2.
-            var lineNumber = designObjectIndex + 2;
+            // Uses the same header offset as the upsert loops: index 0 is sheet row 2 plus the skipped rows.
+            var lineNumber = designObjectIndex + 2 + (from ?? 0);
             if (importLogs.Any(x =>
                     x.Sheet == WorksheetName.DesignObjects
                     && x.RowNumber == lineNumber

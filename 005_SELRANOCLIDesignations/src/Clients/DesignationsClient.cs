@@ -59,7 +59,7 @@ class DesignationsClient : IDesignationsClient
             {
                 foreach (var prop in structureName.PropertyNames)
                 {
-                    rtnSet.Add($"{nameof(Structure)}:{structureName.StructureName}:{prop}");
+                    rtnSet.Add($"Property:{structureName.StructureName}:{prop}");
                 }
             }
         }
@@ -412,7 +412,7 @@ class DesignationsClient : IDesignationsClient
         return rtnList;
     }
 
-    public async Task UpsertDesignStructuresAsync(List<DesignStructure> designStructures, List<ImportLog> importLogs)
+    public async Task UpsertDesignStructuresAsync(List<DesignStructure> designStructures, List<ImportLog> importLogs, int skip = 0)
     {
         // Method that handles all assignments between designs and structures (for all selected designs) and sends update with their latest versions
 
@@ -439,9 +439,16 @@ class DesignationsClient : IDesignationsClient
 
         foreach (var designStructure in sortedDesignStructures)
         {
+            //Once we reached another design again set it back to 0 so that first structure is processed right
+            if (designStructure.Design != designName)
+            {
+                designName = designStructure.Design;
+                firstIterationOnDesign = 0;
+            }
+
             // The row number is recovered from the original list position, with +2 for the header
-            // row and 1-based numbering. IndexOf finds the first equal item.
-            var lineNumber = designStructures.IndexOf(designStructure) + 2;
+            // row and 1-based numbering, plus the skipped rows. IndexOf finds the first equal item.
+            var lineNumber = designStructures.IndexOf(designStructure) + 2 + skip;
 
             //If any other rows with the same design structure combination has been logged as failed, don't process this row
             if (importLogs.Any(x => x.Sheet == WorksheetName.DesignStructures && x.RowNumber == lineNumber && x.Operation == Operation.Read && x.Status == OperationStatus.Failed)) continue;
@@ -523,16 +530,7 @@ class DesignationsClient : IDesignationsClient
                 importLog.OperationStatusMessage = ex.Message;
             }
 
-            // The counter is advanced before the design change is checked, so the reset takes
-            // effect from the row after the one that changed the design.
             firstIterationOnDesign++;
-
-            //Once we reached another design again set it back to 0 so that first structure is processed right
-            if (designStructure.Design != designName)
-            {
-                designName = designStructure.Design;
-                firstIterationOnDesign = 0;
-            }
 
             importLogs.Add(importLog);
         }

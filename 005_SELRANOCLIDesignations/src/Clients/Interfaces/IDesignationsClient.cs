@@ -118,7 +118,7 @@ namespace SELRANO.CLI.Designations.Clients.Interfaces
         /// </summary>
         /// <param name="designStructures">New DesignStructures to create or update</param>
         /// <param name="importLogs">ImportLog to fill</param>
-        Task UpsertDesignStructuresAsync(List<DesignStructure> designStructures, List<ImportLog> importLogs);
+        Task UpsertDesignStructuresAsync(List<DesignStructure> designStructures, List<ImportLog> importLogs, int skip = 0);
 
         /// <summary>
         /// Get latest Designs in cache
