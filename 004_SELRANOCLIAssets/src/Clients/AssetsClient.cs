@@ -87,8 +87,7 @@ namespace SELRANO.CLI.Assets.Clients
         /// <summary>
         /// Resolves a design by name and version: "latest" (any case) or an integer. Without at
         /// least one parameter set to "Yes", no parameter list is sent. When any parameter is
-        /// "Yes", every key in the dictionary is sent as enabled, including keys whose value is not
-        /// "Yes".
+        /// "Yes", every key in the dictionary is sent, enabled when its value is "Yes".
         /// </summary>
         private async Task<Design> GetDesignAsync(string designName, string designVersion, Dictionary<string, string> parameters)
         {
@@ -131,7 +130,7 @@ namespace SELRANO.CLI.Assets.Clients
                     {
                         throw new NotFoundException($"Parameter {parameterName} not found in design");
                     }
-                    parameterList.Add(new DesignParameter() { Id = p.Id, IsEnabled = true });
+                    parameterList.Add(new DesignParameter() { Id = p.Id, IsEnabled = string.Equals(parameters[parameterName], "Yes", StringComparison.OrdinalIgnoreCase) });
                 }
 
                 design = new Design() { Id = fetchedDesign.Id.Value, Version = fetchedDesign.Version, AlwaysLatestVersion = lastVersion, Parameters = parameterList };
@@ -805,9 +804,10 @@ namespace SELRANO.CLI.Assets.Clients
         {
             var dto = _mapper.Map<Organization>(o);
             // The organization must already be cached with this id; First throws otherwise. Its
-            // existing properties are kept unless new ones are supplied.
+            // existing properties and object owner are kept unless new ones are supplied.
             var existingOrganization = (await GetOrganizationsFromCacheAsync()).First(x => x.Id == Guid.Parse(o.Id));
             dto.Properties = existingOrganization.Properties;
+            dto.ObjectOwner = existingOrganization.ObjectOwner;
             if (!string.IsNullOrEmpty(o.ObjectOwner))
             {
                 dto.ObjectOwner = await GetObjectOwnerAsync(o.ObjectOwner);
@@ -832,9 +832,10 @@ namespace SELRANO.CLI.Assets.Clients
         {
             var dto = _mapper.Map<Plant>(p);
             // The plant must already be cached with this id; First throws otherwise. Its existing
-            // properties are kept unless new ones are supplied.
+            // properties and object owner are kept unless new ones are supplied.
             var existingPlant = (await GetPlantsFromCacheAsync()).First(x => x.Id == Guid.Parse(p.Id));
             dto.Properties = existingPlant.Properties;
+            dto.ObjectOwner = existingPlant.ObjectOwner;
             if (!string.IsNullOrEmpty(p.ObjectOwner))
             {
                 dto.ObjectOwner = await GetObjectOwnerAsync(p.ObjectOwner);
@@ -877,7 +878,8 @@ namespace SELRANO.CLI.Assets.Clients
         /// <summary>
         /// Each key must be a property defined for the given application rule. First throws
         /// InvalidOperationException for an unknown name. Names are matched case-sensitively here,
-        /// unlike the other lookups.
+        /// unlike the other lookups, and trimmed, as the "Property: {property name}" header the
+        /// introduction sheet shows leaves a space before the name.
         /// </summary>
         private async Task<IEnumerable<PropertyValue>> MapPropertiesAsync(Dictionary<string, object> propertyValues, ApplicationRule applicationRule)
         {
@@ -886,7 +888,7 @@ namespace SELRANO.CLI.Assets.Clients
             List<PropertyValue> propertyTypeList = new();
             foreach (var p in propertyValues)
             {
-                PropertyValue propertyToAdd = new PropertyValue() { Name = p.Key };
+                PropertyValue propertyToAdd = new PropertyValue() { Name = p.Key.Trim() };
                 PropertyDefinition propertyDefinition = applicationProperties.First(x => x.Name == propertyToAdd.Name);
                 // An empty value leaves Value unset, so the property is sent with its name only. A
                 // null value throws when ToString is called.
