@@ -60,6 +60,19 @@ public sealed class ExcelManagerTests : IDisposable
     }
 
     [Fact]
+    public void Date_typed_into_a_cell_is_read_from_its_number()
+    {
+        var path = WriteGadgets(new Gadget { Name = "Pump" });
+        using (var package = new ExcelPackage(new FileInfo(path)))
+        {
+            package.Workbook.Worksheets["Gadgets"].Cells[2, 3].Value = new DateTime(2024, 5, 6).ToOADate();
+            package.Save();
+        }
+
+        Assert.Equal(new DateTime(2024, 5, 6), Assert.Single(ReadGadgets(path)).Date);
+    }
+
+    [Fact]
     public void Cell_that_does_not_parse_is_logged_as_failed_read_or_else_throws()
     {
         var path = WriteGadgets(new Gadget { Name = "Pump", Count = 3 }, new Gadget { Name = "Fan", Count = 4 });

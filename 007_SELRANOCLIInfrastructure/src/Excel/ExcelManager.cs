@@ -501,7 +501,11 @@ namespace SELRANO.CLI.Infrastructure.Excel
                                         // either recorded as a failed import log for that sheet
                                         // row, letting the read go on, or, when no log list is
                                         // given, ends the whole read with an ExcelException.
-                                        var mappedValue = _mapper.Map(cellValue, cellValue.GetType(), t);
+                                        // A date typed into a cell is stored as a number (an OLE
+                                        // Automation date) and is mapped from that number.
+                                        var mappedValue = cell.Value is double number && (t == typeof(DateTime?) || t == typeof(DateTime))
+                                            ? _mapper.Map(number, typeof(double), t)
+                                            : _mapper.Map(cellValue, cellValue.GetType(), t);
                                         propertyInfo.SetValue(x, mappedValue);
                                     }
                                     catch (Exception e)
