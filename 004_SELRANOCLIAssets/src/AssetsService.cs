@@ -451,13 +451,13 @@ namespace SELRANO.CLI.Assets
                     }
 
                     // A new main system is created first and then updated with the full row, so
-                    // one new row adds two log entries (CreateOnly, then UpdateOnly).
+                    // one new row adds two log entries (Create, then Update).
                     var createResponse = await CreateMainSystem(mainSystem, lineNumber, mainSystemsList.Count);
                     importLogs.Add(createResponse.Item2);
                     if (createResponse.Item2.Status == OperationStatus.Failed)
                     {
                         // If the create failed there is nothing to update, so the row ends with a
-                        // single failed CreateOnly log entry.
+                        // single failed Create log entry.
                         continue; // prohibited to update newly created empty main system
                     }
 
@@ -492,8 +492,8 @@ namespace SELRANO.CLI.Assets
                         continue;
                     }
 
-                    // Create is followed by an update with the same row, giving one CreateOnly and
-                    // one UpdateOnly log entry when both succeed.
+                    // Create is followed by an update with the same row, giving one Create and
+                    // one Update log entry when both succeed.
                     var createResponse = await CreateEquipment(equipment, lineNumber, equipmentList.Count);
                     importLogs.Add(createResponse.Item2);
                     if (createResponse.Item2.Status == OperationStatus.Failed)
@@ -635,7 +635,7 @@ namespace SELRANO.CLI.Assets
             ClientEquipment updatedEquipment = null;
             try
             {
-                // An error here is recorded as a failed UpdateOnly entry and the cache is left
+                // An error here is recorded as a failed Update entry and the cache is left
                 // unchanged, because the swap below runs only after a successful call.
                 updatedEquipment = await _client.UpdateEquipmentAsync(equipment, existingEquipment);
                 var cachedEquipment = await _client.GetCachedEquipmentAsync();
