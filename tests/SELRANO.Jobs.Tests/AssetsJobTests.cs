@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text.Json.Nodes;
 using OfficeOpenXml;
 using Xunit;
+using static SELRANO.Jobs.Tests.Workbook;
 
 namespace SELRANO.Jobs.Tests
 {
@@ -24,9 +25,9 @@ namespace SELRANO.Jobs.Tests
             AddRow(book, "Main Systems", ("Plant", "Plant A"), ("Name", "MS 1"), ("Design", "Turbine"), ("DesignVersion", "latest"), ("Parameter:Cooling", "Yes"), ("Parameter:Heating", "No"), ("Operator", "Acme"), ("Property: Rating", "1.5"));
             AddRow(book, "Equipment", ("MainSystem", "MS 1"), ("ObjectPrimaryDesignation", "G1.MDK2"), ("Name", "Pump 1"), ("Manufacturer", "Acme"), ("Property: Inspected", "true"));
 
-            Assert.Contains("Assets information is updated!", Run(dir, ("objectOwnerId", OperationsTeam), "assets", "import", book));
+            Assert.Contains("Assets information is updated!", ProgramRunner.RunOk(dir, ("objectOwnerId", OperationsTeam), "assets", "import", book));
             SetRow(book, "Plants", 2, ("ObjectOwner", null));   // the second run updates; a blank owner keeps the owner
-            Assert.Contains("Assets information is updated!", Run(dir, ("objectOwnerId", OperationsTeam), "assets", "import", book));
+            Assert.Contains("Assets information is updated!", ProgramRunner.RunOk(dir, ("objectOwnerId", OperationsTeam), "assets", "import", book));
 
             Assert.Single(Records("assets/organizations"), x => (string)x["name"] == "Acme");
             Assert.Single(Records("assets/plants"), x => (string)x["name"] == "Plant A");
@@ -40,14 +41,14 @@ namespace SELRANO.Jobs.Tests
                     Assert.Equal(new object[] { "ImportStatus", "RowNumber", "Success", 2 }, Cells(logs, sheet, "A1", "B1", "A2", "B2"));
             }
 
-            Assert.Contains("Export done", Run(dir, default, "assets", "export", "Out.xlsx"));
+            Assert.Contains("Export done", ProgramRunner.RunOk(dir, default, "assets", "export", "Out.xlsx"));
             using var export = new ExcelPackage(new FileInfo(Path.Combine(dir, "Out.xlsx")));
             Assert.Equal(new[] { "North", "Operator", "Operations" }, Row(export, "Organizations", "Acme", "Property:Region", "OrganizationType", "ObjectOwner"));
             Assert.Equal(new[] { "Acme", "2020-05-01", "WindOffShore", "50", "jane.doe" }, Row(export, "Plants", "Plant A", "Operator", "OperationalSince", "Type", "Property:Capacity", "ObjectOwner"));
             Assert.Equal(new[] { "Plant A", "Turbine", "latest", "Yes", null, "Acme", "1.5" }, Row(export, "Main Systems", "MS 1", "Plant", "Design", "DesignVersion", "Parameter:Cooling", "Parameter:Heating", "Operator", "Property:Rating"));
             Assert.Equal(new[] { "MS 1", "G1.MDK2", "Acme", "True" }, Row(export, "Equipment", "Pump 1", "MainSystem", "ObjectPrimaryDesignation", "Manufacturer", "Property:Inspected"));
 
-            Run(dir, default, "assets", "export", "OnlyPlants.xlsx", "--only", "Plant");
+            ProgramRunner.RunOk(dir, default, "assets", "export", "OnlyPlants.xlsx", "--only", "Plant");
             using var plants = new ExcelPackage(new FileInfo(Path.Combine(dir, "OnlyPlants.xlsx")));
             Assert.Equal(new[] { "Introduction", "Data ->", "Plants" }, plants.Workbook.Worksheets.Select(x => x.Name));
             Assert.Equal(new[] { "Acme" }, Row(plants, "Plants", "Plant A", "Operator"));
@@ -61,7 +62,7 @@ namespace SELRANO.Jobs.Tests
             AddRow(book, "Main Systems", ("Name", "MS bad"), ("Operator", "Unknown Ltd"));
             AddRow(book, "Main Systems", ("Name", "MS good"), ("Operator", "Known Ltd"));
 
-            Run(dir, ("objectOwnerId", OperationsTeam), "assets", "import", book);
+            ProgramRunner.RunOk(dir, ("objectOwnerId", OperationsTeam), "assets", "import", book);
 
             using var logs = new ExcelPackage(new FileInfo(Path.Combine(dir, "ImportLogs.xlsx")));
             Assert.Equal(new object[] { "Failed", 2, "Success", 3 }, Cells(logs, "Main Systems", "A2", "B2", "A3", "B3"));
@@ -75,10 +76,10 @@ namespace SELRANO.Jobs.Tests
         {
             var dir = NewWorkbook(out var book);
             AddRow(book, "Organizations", ("Name", "Uploaded Org"), ("ObjectOwner", "Operations"));
-            var upload = Run(dir, ("objectOwnerId", OperationsTeam), "files", "upload", book, "excel");
+            var upload = ProgramRunner.RunOk(dir, ("objectOwnerId", OperationsTeam), "files", "upload", book, "excel");
             var fileId = upload.Substring(upload.IndexOf("File id: ") + 9).Trim();
 
-            Assert.Contains("Assets information is updated!", Run(NewDirectory(), ("fileId", fileId), "assets", "import"));
+            Assert.Contains("Assets information is updated!", ProgramRunner.RunOk(NewDirectory(), ("fileId", fileId), "assets", "import"));
             Assert.Single(Records("assets/organizations"), x => (string)x["name"] == "Uploaded Org");
         }
 
@@ -111,48 +112,9 @@ namespace SELRANO.Jobs.Tests
         {
             var dir = NewDirectory();
             book = Path.Combine(dir, "Assets.xlsx");
-            Run(dir, default, "assets", "generate", book);
+            ProgramRunner.RunOk(dir, default, "assets", "generate", book);
             return dir;
         }
-
-        /// <summary>Runs the program with one environment variable set; fails with its error output unless it ends well.</summary>
-        private static string Run(string dir, (string Name, string Value) variable, params string[] args)
-        {
-            if (variable.Name != null)
-                Environment.SetEnvironmentVariable(variable.Name, variable.Value);
-            try
-            {
-                var (exitCode, output, error) = ProgramRunner.Run(dir, args);
-                Assert.True(exitCode == 0, error);
-                return output;
-            }
-            finally
-            {
-                if (variable.Name != null)
-                    Environment.SetEnvironmentVariable(variable.Name, null);
-            }
-        }
-
-        private static void AddRow(string book, string sheet, params (string Header, string Value)[] cells) => SetRow(book, sheet, 0, cells);
-
-        /// <summary>Fills cells of a row (0: a new one), finding columns by their header text; a header not there yet is added (property and parameter columns).</summary>
-        private static void SetRow(string book, string sheet, int row, params (string Header, string Value)[] cells)
-        {
-            using var package = new ExcelPackage(new FileInfo(book));
-            var worksheet = package.Workbook.Worksheets[sheet];
-            row = row > 0 ? row : worksheet.Dimension.End.Row + 1;
-            foreach (var (header, value) in cells)
-            {
-                var column = Column(worksheet, header);
-                if (column == 0)
-                    worksheet.Cells[1, column = worksheet.Dimension.End.Column + 1].Value = header;
-                worksheet.Cells[row, column].Value = value;
-            }
-            package.Save();
-        }
-
-        private static int Column(ExcelWorksheet worksheet, string header)
-            => Enumerable.Range(1, worksheet.Dimension.End.Column).FirstOrDefault(c => worksheet.Cells[1, c].Text == header);
 
         /// <summary>The values (as text) of the given columns in the row whose Name is name.</summary>
         private static string[] Row(ExcelPackage package, string sheet, string name, params string[] headers)

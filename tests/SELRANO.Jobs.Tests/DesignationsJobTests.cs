@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text.Json.Nodes;
 using OfficeOpenXml;
 using Xunit;
+using static SELRANO.Jobs.Tests.Workbook;
 
 namespace SELRANO.Jobs.Tests
 {
@@ -88,39 +89,7 @@ namespace SELRANO.Jobs.Tests
         }
 
         /// <summary>Runs the program with env objectOwnerId set; fails with its error output unless it ends well.</summary>
-        private static string Run(string dir, params string[] args)
-        {
-            Environment.SetEnvironmentVariable("objectOwnerId", OperationsTeam);
-            try
-            {
-                var (exitCode, output, error) = ProgramRunner.Run(dir, args);
-                Assert.True(exitCode == 0, error);
-                return output;
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("objectOwnerId", null);
-            }
-        }
-
-        /// <summary>Appends a row, finding columns by their header text; a header not there yet is added.</summary>
-        private static void AddRow(string book, string sheet, params (string Header, string Value)[] cells)
-        {
-            using var package = new ExcelPackage(new FileInfo(book));
-            var worksheet = package.Workbook.Worksheets[sheet];
-            var row = worksheet.Dimension.End.Row + 1;
-            foreach (var (header, value) in cells)
-            {
-                var column = Column(worksheet, header);
-                if (column == 0)
-                    worksheet.Cells[1, column = worksheet.Dimension.End.Column + 1].Value = header;
-                worksheet.Cells[row, column].Value = value;
-            }
-            package.Save();
-        }
-
-        private static int Column(ExcelWorksheet worksheet, string header)
-            => Enumerable.Range(1, worksheet.Dimension.End.Column).FirstOrDefault(c => worksheet.Cells[1, c].Text == header);
+        private static string Run(string dir, params string[] args) => ProgramRunner.RunOk(dir, ("objectOwnerId", OperationsTeam), args);
 
         /// <summary>The texts of the given columns in the row whose key column holds key.</summary>
         private static string[] Row(ExcelPackage package, string sheet, string keyHeader, string key, params string[] headers)

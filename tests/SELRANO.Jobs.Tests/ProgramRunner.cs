@@ -33,6 +33,24 @@ namespace SELRANO.Jobs.Tests
             }
         }
 
+        /// <summary>Runs the program with one environment variable set; fails with its error output unless it ends well.</summary>
+        public static string RunOk(string dir, (string Name, string Value) variable, params string[] args)
+        {
+            if (variable.Name != null)
+                Environment.SetEnvironmentVariable(variable.Name, variable.Value);
+            try
+            {
+                var (exitCode, output, error) = ProgramRunner.Run(dir, args);
+                Assert.True(exitCode == 0, error);
+                return output;
+            }
+            finally
+            {
+                if (variable.Name != null)
+                    Environment.SetEnvironmentVariable(variable.Name, null);
+            }
+        }
+
         /// <summary>A new empty working directory.</summary>
         public static string NewDirectory()
         {
