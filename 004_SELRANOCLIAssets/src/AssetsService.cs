@@ -99,7 +99,7 @@ namespace SELRANO.CLI.Assets
                         filePath,
                         _logger,
                         _mapper,
-                        ServiceType.Assets,
+                        ServiceType.MainSystem,
                         new(typeof(Data), null),
                         new(typeof(MainSystem), await GetAdditionalProperties<MainSystem>()));
 

@@ -509,7 +509,8 @@ public class DesignationsService
     
     /// <summary>
     /// Pairs each design object with its occurrences, which the client looks up or creates. Rows
-    /// that failed validation are left out, so the result can be shorter than the input.
+    /// that failed validation keep their place with no occurrences, so each index still gives the
+    /// row number the upsert skips them by.
     /// </summary>
     private async Task<List<(DesignObject designObject, List<ObjectOccurence> objectOccurances)>> GetDesignObjectWithOccurrencesAsync(
         List<DesignObject> designObjects,
@@ -522,14 +523,14 @@ public class DesignationsService
         {
             // Uses the same header offset as the upsert loops: index 0 is sheet row 2 plus the skipped rows.
             var lineNumber = designObjectIndex + 2 + (from ?? 0);
-            if (importLogs.Any(x =>
+            var designObject = designObjects[designObjectIndex];
+            var objectOccurrences = importLogs.Any(x =>
                     x.Sheet == WorksheetName.DesignObjects
                     && x.RowNumber == lineNumber
                     && x.Operation == Operation.Read
-                    && x.Status == OperationStatus.Failed))
-                continue;
-            var designObject = designObjects[designObjectIndex];
-            var objectOccurrences = await _designationsClient.GetOrCreateObjectOccurrencesAsync(designObject, importLogs, lineNumber);
+                    && x.Status == OperationStatus.Failed)
+                ? new List<ObjectOccurence>()
+                : await _designationsClient.GetOrCreateObjectOccurrencesAsync(designObject, importLogs, lineNumber);
             rtnList.Add((designObject, objectOccurrences));
         }
         return rtnList;

@@ -20,13 +20,17 @@ namespace Server
             }
             assets.MapGet("/PropertyDefinitions", (int? skip, int? take) => Results.Ok(store.List("assets/propertyDefinitions", skip, take)));
 
-            // A record as the API answers it: its properties (empty when none were posted) and the name of a
-            // main system's design, which the program sends by id and version only.
+            // A record as the API answers it: its properties (empty when none were posted), and the name of a
+            // main system's design, which the program sends by id and version only, with its parameters (empty
+            // when none were posted).
             JsonObject AssetAnswer(JsonObject record)
             {
                 record["properties"] ??= new JsonArray();
                 if (record["design"] is JsonObject design && Store.IdOf(design) is { } designId)
+                {
                     design["name"] = store.Get("designations/designs", designId)?["name"]?.DeepClone();
+                    design["parameters"] ??= new JsonArray();
+                }
                 return record;
             }
         }

@@ -19,10 +19,13 @@ namespace SELRANO.Jobs.Tests
         public void Import_ThenExport_RoundTripsOrganizationPlantMainSystemAndEquipment()
         {
             var designObjectId = SeedDesign("Turbine");
+            _server.Store.Create("designations/designs", Json(new { id = Guid.NewGuid().ToString(), name = "Pump", version = 1, status = "active", parameters = Array.Empty<object>() }));
             var dir = NewWorkbook(out var book);
             AddRow(book, "Organizations", ("Name", "Acme"), ("OrganizationType", "Operator"), ("ObjectOwner", "Operations"), ("Property:Region", "North"));
+            AddRow(book, "Organizations", ("Name", "Gamma"), ("OrganizationType", "Operator"));   // no owner
             AddRow(book, "Plants", ("Name", "Plant A"), ("Operator", "Acme"), ("Owner", "Acme"), ("ProjectCode", "P1"), ("OperationalSince", "2020-05-01"), ("Type", "WindOffShore"), ("ObjectOwner", "jane.doe"), ("Property: Capacity", "50"));
             AddRow(book, "Main Systems", ("Plant", "Plant A"), ("Name", "MS 1"), ("Design", "Turbine"), ("DesignVersion", "latest"), ("Parameter:Cooling", "Yes"), ("Parameter:Heating", "No"), ("Operator", "Acme"), ("Property: Rating", "1.5"));
+            AddRow(book, "Main Systems", ("Plant", "Plant A"), ("Name", "MS 3"), ("Design", "Pump"), ("DesignVersion", "latest"));   // a design without parameters
             AddRow(book, "Equipment", ("MainSystem", "MS 1"), ("ObjectPrimaryDesignation", "G1.MDK2"), ("Name", "Pump 1"), ("Manufacturer", "Acme"), ("Property: Inspected", "true"));
 
             Assert.Contains("Assets information is updated!", ProgramRunner.RunOk(dir, ("objectOwnerId", OperationsTeam), "assets", "import", book));
@@ -44,8 +47,10 @@ namespace SELRANO.Jobs.Tests
             Assert.Contains("Export done", ProgramRunner.RunOk(dir, default, "assets", "export", "Out.xlsx"));
             using var export = new ExcelPackage(new FileInfo(Path.Combine(dir, "Out.xlsx")));
             Assert.Equal(new[] { "North", "Operator", "Operations" }, Row(export, "Organizations", "Acme", "Property:Region", "OrganizationType", "ObjectOwner"));
+            Assert.Equal(new[] { "Operator", null }, Row(export, "Organizations", "Gamma", "OrganizationType", "ObjectOwner"));
             Assert.Equal(new[] { "Acme", "2020-05-01", "WindOffShore", "50", "jane.doe" }, Row(export, "Plants", "Plant A", "Operator", "OperationalSince", "Type", "Property:Capacity", "ObjectOwner"));
             Assert.Equal(new[] { "Plant A", "Turbine", "latest", "Yes", null, "Acme", "1.5" }, Row(export, "Main Systems", "MS 1", "Plant", "Design", "DesignVersion", "Parameter:Cooling", "Parameter:Heating", "Operator", "Property:Rating"));
+            Assert.Equal(new[] { "Pump", null }, Row(export, "Main Systems", "MS 3", "Design", "Parameter:Cooling"));
             Assert.Equal(new[] { "MS 1", "G1.MDK2", "Acme", "True" }, Row(export, "Equipment", "Pump 1", "MainSystem", "ObjectPrimaryDesignation", "Manufacturer", "Property:Inspected"));
 
             ProgramRunner.RunOk(dir, default, "assets", "export", "OnlyPlants.xlsx", "--only", "Plant");

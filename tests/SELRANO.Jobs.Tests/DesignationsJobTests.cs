@@ -20,10 +20,11 @@ namespace SELRANO.Jobs.Tests
         {
             var dir = NewWorkbook(out var book);
             AddRow(book, "Structures", ("Name", "Pipe"), ("Aspect", "Function"), ("Group", "Main"), ("Schema:RDS", "Yes"));
-            AddRow(book, "Designs", ("Name", "Turbine"), ("Parameter:Offshore", "Yes"), ("Property:Color", "Red"));
+            AddRow(book, "Designs", ("Name", "Turbine"), ("Parameter:Offshore", "Yes"), ("Property: Color", "Red"));
             AddRow(book, "Design Structures", ("Design", "Turbine"), ("Structure", "Pipe"), ("Primary", "Yes"));
+            AddRow(book, "Design Objects", ("Id", "bad-id"), ("Design", "Turbine"), ("Name", "Alpha"), ("Structure:Pipe:L0", "G1"));
             AddRow(book, "Design Objects", ("Design", "Turbine"), ("Name", "Gearbox"), ("Structure:Pipe:L0", "G1"), ("Structure:Pipe:L1", "MDK20"), ("Parameter:Offshore", "Yes"), ("Property:Pipe:Length", "5"));
-            AddRow(book, "Design Objects", ("Design", "Turbine"), ("Name", "Shaft"), ("Structure:Pipe:L0", "G1"), ("Structure:Pipe:L1", "MDK21"));
+            AddRow(book, "Design Objects", ("Design", "Turbine"), ("Name", "Shaft"), ("Structure:Pipe:L0", "G2"), ("Structure:Pipe:L1", "MDK21"));   // a second top-level node
 
             Assert.Contains("Designation information is updated!", Run(dir, "designations", "import", book));
 
@@ -34,7 +35,7 @@ namespace SELRANO.Jobs.Tests
             var reference = Assert.Single(design["referencedStructures"].AsArray());
             Assert.Equal((structure["id"].ToString(), true), (reference["id"].ToString(), (bool)reference["isPrimary"]));
             var nodes = Records("designations/structureNodes").Where(x => x["structureId"].ToString() == structure["id"].ToString()).ToArray();
-            Assert.Equal(new[] { "G1", "MDK20", "MDK21" }, nodes.Select(x => (string)x["schemaNode"]["code"] + (string)x["instance"]).OrderBy(x => x));
+            Assert.Equal(new[] { "G1", "G2", "MDK20", "MDK21" }, nodes.Select(x => (string)x["schemaNode"]["code"] + (string)x["instance"]).OrderBy(x => x));
             var objects = Records("designations/designObjects").Where(x => x["designId"].ToString() == design["id"].ToString()).ToArray();
             Assert.Equal(new[] { "Gearbox", "Shaft" }, objects.Select(x => (string)x["name"]).OrderBy(x => x));
             var gearbox = objects.Single(x => (string)x["name"] == "Gearbox");
@@ -43,7 +44,10 @@ namespace SELRANO.Jobs.Tests
             Assert.Equal(("Length", "5"), ((string)occurrence["properties"][0]["name"], (string)occurrence["properties"][0]["value"]));
             Assert.Equal("Offshore", (string)gearbox["parameters"][0]["name"]);
             using (var logs = new ExcelPackage(new FileInfo(Path.Combine(dir, "ImportLogs.xlsx"))))
-                Assert.All(new[] { "Structures", "Designs", "Design Objects" }, sheet => Assert.Equal("Success", logs.Workbook.Worksheets[sheet].Cells["A2"].Text));
+            {
+                Assert.All(new[] { "Structures", "Designs" }, sheet => Assert.Equal("Success", logs.Workbook.Worksheets[sheet].Cells["A2"].Text));
+                Assert.Equal(new[] { "Failed", "Success", "Success" }, new[] { "A2", "A3", "A4" }.Select(a => logs.Workbook.Worksheets["Design Objects"].Cells[a].Text));
+            }
 
             Assert.Contains("Designation information was exported to", Run(dir, "designations", "export", "Out.xlsx"));
             var export = Path.Combine(dir, "Out.xlsx");
@@ -54,7 +58,7 @@ namespace SELRANO.Jobs.Tests
                 Assert.Equal(new[] { "Yes", "Red" }, Row(package, "Designs", "Name", "Turbine", "Parameter:Offshore", "Property:Color"));
                 Assert.Equal(new[] { "Pipe", "Yes" }, Row(package, "Design Structures", "Design", "Turbine", "Structure", "Primary"));
                 Assert.Equal(new[] { "Turbine", "G1", "MDK20", "Yes", "5" }, Row(package, "Design Objects", "Name", "Gearbox", "Design", "Structure:Pipe:L0", "Structure:Pipe:L1", "Parameter:Offshore", "Property:Pipe:Length"));
-                Assert.Equal(new[] { "G1", "MDK21", "" }, Row(package, "Design Objects", "Name", "Shaft", "Structure:Pipe:L0", "Structure:Pipe:L1", "Parameter:Offshore"));
+                Assert.Equal(new[] { "G2", "MDK21", "" }, Row(package, "Design Objects", "Name", "Shaft", "Structure:Pipe:L0", "Structure:Pipe:L1", "Parameter:Offshore"));
             }
 
             // Importing the exported workbook updates what is there: nothing new is created.

@@ -50,8 +50,9 @@ namespace SELRANO.Assets.Clients.v1_4
         [JsonProperty("address", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public Location Address { get; set; } = new Location();
 
-        [JsonProperty("objectOwner", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
-        public Reference ObjectOwner { get; set; }
+        [JsonProperty("objectOwner", Required = Required.Always)]
+        [System.ComponentModel.DataAnnotations.Required]
+        public Reference ObjectOwner { get; set; } = new Reference();
 
         [JsonProperty("properties", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public System.Collections.Generic.ICollection<PropertyValue> Properties { get; set; }

@@ -94,7 +94,7 @@ namespace SELRANO.CLI.Assets.Clients
             List<SELRANO.Designations.Clients.v1_1.Design> designs = await GetCachedDesignsAsync();
 
             SELRANO.Designations.Clients.v1_1.Design fetchedDesign;
-            // "latest" picks the first Approved design with the name in cached order.
+            // "latest" picks the first Active design with the name in cached order.
             // AlwaysLatestVersion records that choice on the result.
             var lastVersion = string.Equals(designVersion, "latest", StringComparison.OrdinalIgnoreCase);
             if (lastVersion)

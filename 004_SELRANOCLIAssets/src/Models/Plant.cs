@@ -117,7 +117,7 @@ namespace SELRANO.CLI.Assets.Models
         public static Plant ToModel(SELRANO.Assets.Clients.v1_4.Plant plant)
         {
             // The address is flattened into separate fields so each can become its own column.
-            // Type keeps the service's PlantType value unchanged. Custom properties get the
+            // Type is converted to the CLI PlantType by name. Custom properties get the
             // "Property:" prefix, so a property "Area" becomes "Property:Area". Duplicate property
             // names make ToDictionary throw ArgumentException.
             return new Plant

@@ -341,12 +341,12 @@ class DesignationsClient : IDesignationsClient
             Properties = new List<DesignationsModel.PropertyValue>()
         };
 
-        //Populate properties with name and value of every property column
+        //Populate properties with name (trimmed, as a "Property: {property name}" header leaves a space) and value of every property column
         designDto.Properties = design
             .Property
             .Select(x => new DesignationsModel.PropertyValue
             {
-                Name = x.Key!,
+                Name = x.Key!.Trim(),
                 Value = x.Value!
             })
             .ToList();
@@ -434,8 +434,8 @@ class DesignationsClient : IDesignationsClient
         //-it's the structure is primary (but not first record on that design)
         var firstIterationOnDesign = 0;
         // This starts from the first unsorted row, but the loop walks the sorted list. The counter
-        // reset below depends on this name.
-        var designName = designStructures[0].Design;
+        // reset in the loop depends on this name.
+        var designName = designStructures.FirstOrDefault()?.Design;
 
         foreach (var designStructure in sortedDesignStructures)
         {
@@ -1092,8 +1092,8 @@ class DesignationsClient : IDesignationsClient
         return await _cache.GetOrCreateAsync(key, async _ =>
         {
             // The whole tree (depth -1) is fetched for one version and flattened to (node, level)
-            // pairs, with the root at level 0. A missing root gives an empty list.
-            var value = FlattenStructureNode((await _client.StructuresNodesGetAsync(structureId, depth: -1, version: version)).SingleOrDefault(), 0);
+            // pairs, with every top-level node at level 0. No nodes give an empty list.
+            var value = (await _client.StructuresNodesGetAsync(structureId, depth: -1, version: version)).SelectMany(x => FlattenStructureNode(x, 0)).ToList();
 
             _cache.Set(key, value);
 
@@ -1101,19 +1101,19 @@ class DesignationsClient : IDesignationsClient
         });
     }
 
-    // get and cache the root structure node for a structure/version that might be passed
-    async Task<StructureNode?> GetCachedStructureNodesAsync(Guid structureId, int version)
+    // get and cache the top-level structure nodes, each with its subtree, for a structure/version that might be passed
+    async Task<ICollection<StructureNode>> GetCachedStructureNodesAsync(Guid structureId, int version)
     {
         var prefix = "structure_node";
         var key = $"{prefix}_{structureId}_{version}";
 
         return await _cache.GetOrCreateAsync(key, async _ =>
         {
-            var value = (await _client.StructuresNodesGetAsync(structureId, depth: -1, version: version)).SingleOrDefault();
+            var value = await _client.StructuresNodesGetAsync(structureId, depth: -1, version: version);
 
             _cache.Set(key, value);
 
-            return _cache.Get<StructureNode>(key);
+            return _cache.Get<ICollection<StructureNode>>(key)!;
         });
     }
 
@@ -1264,12 +1264,10 @@ class DesignationsClient : IDesignationsClient
         // is cached under its own id. Later lookups in the same tree are then cache hits.
         return await _cache.GetOrCreateAsync(key, async c =>
         {
-            var node = await GetCachedStructureNodesAsync(structureId, version);
+            var nodes = await GetCachedStructureNodesAsync(structureId, version);
 
-            // When the structure has no root node, null is cached for this key.
-            if (node is null) return null!;
-
-            foreach (var item in FlattenStructureNode(node, 0).Select(x => x.node))
+            // When no tree holds the node, null is cached for this key.
+            foreach (var item in nodes.SelectMany(x => FlattenStructureNode(x, 0)).Select(x => x.node))
             {
                 _cache.Set($"{prefix}_{structureId}_{version}_{item.Id}", item);
             }
