@@ -308,7 +308,8 @@ public class DesignationsService
         var existingDesigns = await _designationsClient.GetCachedLatestDesignsAsync(null);
         // For each design, collects the design-object parameters set to "Yes" that the design row
         // does not already mark "Yes" for the same key. For example, if objects of design A have
-        // P1=Yes and P2=Yes and row A already has P2=Yes, only P1 is added.
+        // P1=Yes and P2=Yes and row A already has P2=Yes, only P1 is set, also over another
+        // value row A gives it.
         var groupedDesignObjects = designObjects.GroupBy(x => x.Design).Select(gr => new
             {
                 DesignName = gr.Key,
@@ -335,7 +336,7 @@ public class DesignationsService
                 continue;
             if (groupedDesignObjects.Any(x => string.Equals(x.DesignName, design.Name, StringComparison.OrdinalIgnoreCase)))
                 foreach (var parameter in groupedDesignObjects.First(x => string.Equals(x.DesignName, design.Name, StringComparison.OrdinalIgnoreCase)).Parameters)
-                    design.Parameter.Add(parameter.Key, parameter.Value);
+                    design.Parameter[parameter.Key] = parameter.Value;
             var existingDesign = existingDesigns.FirstOrDefault(x => string.Equals(x.Name, design.Name, StringComparison.OrdinalIgnoreCase));
             if (existingDesign is not null)
             {
@@ -410,7 +411,7 @@ public class DesignationsService
         List<(DesignObject designObject, List<ObjectOccurence> objectOccurrences)> designObjectsWithOccurrences,
         List<ImportLog> importLogs, int skip = 0)
     {
-        var numDesignObjects = designObjectsWithOccurrences.Count - skip;
+        var numDesignObjects = designObjectsWithOccurrences.Count;
         _logger.LogInformation("Starting import of {numDesignObjects} design objects", numDesignObjects);
         var existingDesigns = await _designationsClient.GetCachedLatestDesignsAsync(null);
         var designNames = designObjectsWithOccurrences.Select(x => x.designObject.Design);

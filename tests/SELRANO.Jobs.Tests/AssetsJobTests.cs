@@ -57,6 +57,12 @@ namespace SELRANO.Jobs.Tests
             using var plants = new ExcelPackage(new FileInfo(Path.Combine(dir, "OnlyPlants.xlsx")));
             Assert.Equal(new[] { "Introduction", "Data ->", "Plants" }, plants.Workbook.Worksheets.Select(x => x.Name));
             Assert.Equal(new[] { "Acme" }, Row(plants, "Plants", "Plant A", "Operator"));
+
+            ProgramRunner.RunOk(dir, default, "assets", "export", "OnlyMainSystems.xlsx", "--only", "MainSystem");
+            ProgramRunner.RunOk(dir, default, "assets", "export", "OnlyMainSystems.xlsx", "--only", "MainSystem");   // into the same workbook again
+            using var mainSystems = new ExcelPackage(new FileInfo(Path.Combine(dir, "OnlyMainSystems.xlsx")));
+            var introduction = mainSystems.Workbook.Worksheets["Introduction"];
+            Assert.Single(Enumerable.Range(1, introduction.Dimension.End.Row), r => introduction.Cells[r, 1].Text == "Main Systems");
         }
 
         [Fact]

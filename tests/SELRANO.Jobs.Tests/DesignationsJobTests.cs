@@ -68,6 +68,41 @@ namespace SELRANO.Jobs.Tests
         }
 
         [Fact]
+        public void Import_OfTwoDesigns_KeepsSheetRowsSharedNodesAndParameters_ThenMovesAPrimaryStructure()
+        {
+            _server.Store.Create("designations/propertyDefinitions", new JsonObject { ["id"] = Width, ["name"] = "Width", ["format"] = "decimal", ["applicationRule"] = "structureNode" });
+            var dir = NewWorkbook(out var book);
+            AddRow(book, "Structures", ("Name", "Duct"), ("Aspect", "Function"), ("Group", "Main"), ("Schema:RDS", "Yes"));
+            AddRow(book, "Structures", ("Name", "Cable"), ("Aspect", "Function"), ("Group", "Main"), ("Schema:RDS", "Yes"));
+            AddRow(book, "Designs", ("Name", "Rotor"), ("Parameter:Cold", "No"));
+            AddRow(book, "Designs", ("Name", "Anchor"));
+            AddRow(book, "Design Structures", ("Design", "Rotor"), ("Structure", "Duct"), ("Primary", "Yes"));
+            AddRow(book, "Design Structures", ("Design", "Anchor"), ("Structure", "Duct"), ("Primary", "Yes"));
+            AddRow(book, "Design Objects", ("Id", "bad-id"), ("Design", "Rotor"), ("Name", "Ghost"), ("Structure:Duct:L0", "G1"));
+            // X is a code the schema does not have; both rows name the same node.
+            AddRow(book, "Design Objects", ("Design", "Rotor"), ("Name", "Hub"), ("Structure:Duct:L0", "X1"), ("Parameter:Cold", "Yes"), ("Property:Duct:Length", "5"));
+            AddRow(book, "Design Objects", ("Design", "Rotor"), ("Name", "Spinner"), ("Structure:Duct:L0", "X1"), ("Parameter:Cold", "Yes"), ("Property:Duct:Width", "2"));
+            AddRow(book, "Design Objects", ("Design", "Anchor"), ("Name", "Base"), ("Structure:Duct:L0", "G7"));   // a design named before Rotor, last on the sheet
+
+            Assert.Contains("Designation information is updated!", Run(dir, "designations", "import", book));
+
+            Assert.Equal("Cold", (string)Assert.Single(Design("Rotor")["parameters"].AsArray())["name"]);
+            Assert.Equal(new[] { "Base" }, ObjectNames("Anchor"));
+            Assert.Equal(new[] { "Hub", "Spinner" }, ObjectNames("Rotor"));
+            string duct = StructureId("Duct"), cable = StructureId("Cable");
+            var node = Assert.Single(Records("designations/structureNodes"), x => x["structureId"].ToString() == duct && (string)x["instance"] == "1");
+            Assert.Equal(new[] { "44444444-0000-0000-0000-000000000002", Width }, node["applicableProperties"].AsArray().Select(x => x["id"].ToString()).OrderBy(x => x));
+
+            // Rows 3 and 4 only: Anchor first in name order, then Rotor, whose primary structure moves from Duct to Cable.
+            AddRow(book, "Design Structures", ("Design", "Rotor"), ("Structure", "Cable"), ("Primary", "Yes"));
+            Run(dir, "designations", "import", book, "--only", "DesignStructure", "--from", "1");
+
+            Assert.Equal(new[] { (duct, false), (cable, true) }, Design("Rotor")["referencedStructures"].AsArray().Select(x => (x["id"].ToString(), (bool)x["isPrimary"])));
+            using var logs = new ExcelPackage(new FileInfo(Path.Combine(dir, "ImportLogs.xlsx")));
+            Assert.Equal(new[] { "", "Success", "Success" }, new[] { "A2", "A3", "A4" }.Select(a => logs.Workbook.Worksheets["Design Structures"].Cells[a].Text));
+        }
+
+        [Fact]
         public void Import_WithFromButWithoutOnly_IsRefused()
         {
             var dir = NewWorkbook(out var book);
@@ -77,6 +112,15 @@ namespace SELRANO.Jobs.Tests
             Assert.Equal(1, exitCode);
             Assert.Contains("argument from can only be used in combination with only", error);
         }
+
+        private const string Width = "44444444-0000-0000-0000-0000000000aa";
+
+        private JsonObject Design(string name) => Records("designations/designs").Single(x => (string)x["name"] == name);
+
+        private string[] ObjectNames(string design)
+            => Records("designations/designObjects").Where(x => x["designId"].ToString() == Design(design)["id"].ToString()).Select(x => (string)x["name"]).OrderBy(x => x).ToArray();
+
+        private string StructureId(string name) => Records("designations/structures").Single(x => (string)x["name"] == name)["id"].ToString();
 
         private int[] Counts() => new[] { "designs", "designObjects", "structures", "structureNodes" }.Select(c => Records("designations/" + c).Length).ToArray();
 

@@ -50,7 +50,7 @@ namespace SELRANO.Jobs.Tests
         }
 
         [Fact]
-        public void Settings_CommandLineWinsOverConfigFile_ConfigFileOverEnvironment()
+        public void Settings_CommandLineWinsOverConfigFile_ConfigFileOverEnvironment_CommandLineAloneWorks()
         {
             var directory = ProgramRunner.NewDirectory();
             var stored = _server.Store.Create("files/files", new JsonObject { ["name"] = "stored.txt", ["objectOwner"] = new JsonObject { ["id"] = Guid.NewGuid().ToString() } });
@@ -61,6 +61,10 @@ namespace SELRANO.Jobs.Tests
             ProgramRunner.WriteConfig(directory, _server.Url);
             File.WriteAllText(Path.Combine(directory, "config.json"), File.ReadAllText(Path.Combine(directory, "config.json")).Replace(_server.Url.TrimEnd('/') + "/files", nowhere));
             var fromCommandLine = ProgramRunner.Run(directory, "files", "download", id.ToString(), "--files-url", _server.Url.TrimEnd('/') + "/files", "-o", "a.txt");
+
+            File.Delete(Path.Combine(directory, "config.json"));
+            var url = _server.Url.TrimEnd('/');
+            var onlyCommandLine = ProgramRunner.Run(directory, "files", "download", id.ToString(), "-a", url, "-c", "cli", "-s", "secret", "--files-url", url + "/files", "-o", "c.txt");
 
             ProgramRunner.WriteConfig(directory, _server.Url);
             Environment.SetEnvironmentVariable("FilesUrl", nowhere);
@@ -75,7 +79,9 @@ namespace SELRANO.Jobs.Tests
             }
 
             Assert.Equal(0, fromCommandLine.ExitCode);
+            Assert.Equal(0, onlyCommandLine.ExitCode);
             Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.Combine(directory, "a.txt")));
+            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.Combine(directory, "c.txt")));
             Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.Combine(directory, "b.txt")));
         }
 

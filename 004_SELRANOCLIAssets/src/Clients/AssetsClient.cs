@@ -216,8 +216,7 @@ namespace SELRANO.CLI.Assets.Clients
                 mainSystems = mainSystems.Where(x => x.Design != null && includeDesignIds.Contains(x.Design.Id)).ToList();
             }
 
-            // The filter passed here applies only if the designs cache is still empty; see the
-            // note in GetCachedDesignsAsync.
+            // The filter passed here limits only the designs returned for this call.
             var designs = await GetCachedDesignsAsync(includeDesignIds);
 
             foreach (var mainSystem in mainSystems)
@@ -1017,7 +1016,7 @@ namespace SELRANO.CLI.Assets.Clients
         {
             // Unlike the other loaders, this one does not wrap service errors in ServerException.
             // A failure here reaches callers as the raw SDK exception.
-            return await _cache.GetOrCreateAsync("designs", async o =>
+            var cachedDesigns = await _cache.GetOrCreateAsync("designs", async o =>
             {
                 var designs = new List<SELRANO.Designations.Clients.v1_1.Design>();
                 var skip = 0;
@@ -1030,14 +1029,6 @@ namespace SELRANO.CLI.Assets.Clients
                     designs.AddRange(d);
                 } while (numDesigns == TAKE_PER_REQUEST);
 
-                // This filter runs only when the "designs" entry is first built. Its result is
-                // cached under the same key for every later caller, whatever filter they pass. A
-                // later call with different includeDesignIds gets the first caller's subset.
-                if (includeDesignIds != null && includeDesignIds.Any())
-                {
-                    designs = designs.Where(x => includeDesignIds.Contains(x.Id.Value)).ToList();
-                }
-
                 // Drafts are dropped from the cached list. So "latest" lookups, parameter-name
                 // joins and design-object searches never see a Draft version.
                 designs = designs.Where(x => x.Status != SELRANO.Designations.Clients.v1_1.VersionStatus.Draft).ToList();
@@ -1045,6 +1036,15 @@ namespace SELRANO.CLI.Assets.Clients
                 _cache.Set("designs", designs);
                 return _cache.Get<List<SELRANO.Designations.Clients.v1_1.Design>>("designs");
             });
+
+            // The "designs" entry holds every non-draft design; the filter applies to this
+            // caller's result only, so later callers still see all designs.
+            if (includeDesignIds != null && includeDesignIds.Any())
+            {
+                return cachedDesigns.Where(x => includeDesignIds.Contains(x.Id.Value)).ToList();
+            }
+
+            return cachedDesigns;
         }
 
         public async Task<List<MainSystem>> GetCachedMainSystemsAsync()

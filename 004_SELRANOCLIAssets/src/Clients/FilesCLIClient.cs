@@ -20,7 +20,7 @@ namespace SELRANO.CLI.Assets.Clients
         public async Task<string> GetFilePathAsync(Guid fileId)
         {
             var fileDefintion = await _filesClient.FilesGetAsync(fileId);
-            var fileResponse = await _filesClient.FilesDataGetAsync(fileId);
+            using var fileResponse = await _filesClient.FilesDataGetAsync(fileId);
 
             // Path.GetFileName keeps only the last segment of the stored name, so the file always
             // lands in the current working directory, whatever folders the stored name carries.

@@ -477,9 +477,10 @@ class DesignationsClient : IDesignationsClient
                     ?? throw new NotFoundException($"Structure with name {designStructure.Structure} does not exist");
 
                 // If current structure is primary set all other existing structures as non-primary (on this design)
+                DesignationsModel.StructureReference? referenceToSetNotPrimary = null;
                 if (firstIterationOnDesign == 0 && string.Equals(designStructure.Primary, "Yes", StringComparison.OrdinalIgnoreCase))
                 {
-                    var referenceToSetNotPrimary = existingDesign.ReferencedStructures.FirstOrDefault(x => x.IsPrimary); 
+                    referenceToSetNotPrimary = existingDesign.ReferencedStructures.FirstOrDefault(x => x.IsPrimary); 
 
                     if (referenceToSetNotPrimary is not null) referenceToSetNotPrimary.IsPrimary = false;
                 }
@@ -518,8 +519,11 @@ class DesignationsClient : IDesignationsClient
                 }
                 catch (SELRANOException<ProblemDetails> ex)
                 {
-                    //Set back existing design reference back to before primary filter value (in case of exception)
+                    //Set back the cached design references to what they were before this row (in case of exception):
+                    //the primary flags, and without the reference added for it
                     if (existingReference is not null) existingReference.IsPrimary = primaryFilter!.Value;
+                    else existingDesign.ReferencedStructures.Remove(existingDesign.ReferencedStructures.Last());
+                    if (referenceToSetNotPrimary is not null) referenceToSetNotPrimary.IsPrimary = true;
 
                     throw new ServerException(ex.StatusCode, ex, ex.Result.AdditionalProperties);
                 }
@@ -851,12 +855,13 @@ class DesignationsClient : IDesignationsClient
         // Instance is null.
         instance = string.IsNullOrEmpty(instance) ? null : instance;
 
-        // A node counts as existing only when level, parent, code and instance all match. Two
-        // nodes with the same name under different parents stay distinct.
-        var existingNode = nodes.FirstOrDefault(x => x.level == level && x.node.ParentId == parentId && x.node.SchemaNode?.Code == schemaCode && x.node.Instance == instance);
         // This is null when no referenced schema has a node with this code. The node is then
         // created without a schema node.
         var refenceSchemaNode = await GetReferencedSchemaNode(structure.Schemas, schemaCode);
+        // A node counts as existing only when level, parent, code and instance all match; for a
+        // code no referenced schema has, a node without a schema node stands for it. Two nodes
+        // with the same name under different parents stay distinct.
+        var existingNode = nodes.FirstOrDefault(x => x.level == level && x.node.ParentId == parentId && (x.node.SchemaNode?.Code == schemaCode || refenceSchemaNode is null && x.node.SchemaNode is null) && x.node.Instance == instance);
 
         //if record not found create a new one
         if (existingNode.node is null)
@@ -957,6 +962,7 @@ class DesignationsClient : IDesignationsClient
                         IsInherited = y?.IsInherited ?? false, 
                         AppliedOnDescendants = y?.AppliedOnDescendants ?? false 
                     })
+                .Concat(structureNode.ApplicableProperties.Where(y => propertyReferences.All(x => x.Id != y.Id)))
                 .ToList();
             
             updatedStructureNode = await UpdateStructureNodeAsync(structureId, structureNode);
@@ -975,14 +981,9 @@ class DesignationsClient : IDesignationsClient
 
     public async Task<List<DesignationsModel.Design>> GetCachedLatestDesignsAsync(List<Guid>? includeDesignIds = null)
     {
-        return await _cache.GetOrCreateAsync("designs", async c =>
+        var designs = await _cache.GetOrCreateAsync("designs", async c =>
         {
             var result = await _client.DesignsGetAsync();
-
-            if (includeDesignIds is not null && includeDesignIds.Any())
-            {
-                result = result.Where(x => includeDesignIds.Contains(x.Id!.Value)).ToList();
-            }
 
             var listResult = result
                 .GroupBy(x => x.Id, (_, g) => g.MaxBy(s => s.Version))
@@ -992,19 +993,25 @@ class DesignationsClient : IDesignationsClient
 
             return _cache.Get<List<DesignationsModel.Design>>("designs")!;
         });
+
+        // The "designs" entry holds the latest version of every design; the filter applies to this
+        // caller's result only.
+        return includeDesignIds is not null && includeDesignIds.Any()
+            ? designs.Where(x => includeDesignIds.Contains(x.Id!.Value)).ToList()
+            : designs;
     }
 
     /// <summary>
-    /// The key "designobjects" is fixed as well, so the design filter from the first call decides
-    /// which design objects every later caller sees.
+    /// Each design filter is cached under its own key, so callers that pass the same filter share
+    /// one list, and a call with another filter does not get its objects.
     /// </summary>
     public async Task<List<(Guid DesignId, string DesignName, DesignationsModel.DesignObject DesignObject)>> GetCachedLatestDesignObjectsAsync(List<Guid>? includeDesignIds = null)
     {
-        return await _cache.GetOrCreateAsync("designobjects", async c =>
+        var key = $"designobjects_{string.Join(',', includeDesignIds ?? new List<Guid>())}";
+
+        return await _cache.GetOrCreateAsync(key, async c =>
         {
-            // This may return designs cached by an earlier call that had a different filter. The
-            // filter below is applied again so that only the requested ids go on to the object
-            // fetch.
+            // Only the designs with the requested ids go on to the object fetch.
             var cachedResult = await GetCachedLatestDesignsAsync(includeDesignIds);
 
             if (includeDesignIds is not null && includeDesignIds.Any())
@@ -1025,9 +1032,9 @@ class DesignationsClient : IDesignationsClient
                 result.AddRange(items);
             }
 
-            _cache.Set("designobjects", result);
+            _cache.Set(key, result);
 
-            return _cache.Get<List<(Guid DesignId, string DesignName, DesignationsModel.DesignObject DesginObject)>>("designobjects")!;
+            return _cache.Get<List<(Guid DesignId, string DesignName, DesignationsModel.DesignObject DesginObject)>>(key)!;
         });
     }
 

@@ -17,7 +17,7 @@ namespace SELRANO.CLI.Designations.Clients
         public async Task<string> GetFilePathAsync(Guid fileId)
         {
             var fileDefinition = await _filesClient.FilesGetAsync(fileId);
-            var response = await _filesClient.FilesDataGetAsync(fileId);
+            using var response = await _filesClient.FilesDataGetAsync(fileId);
             
             // Path.GetFileName strips any directory part of the stored name, so the file always
             // lands in the current working directory.

@@ -77,7 +77,7 @@ namespace SELRANO.CLI.Infrastructure.Excel
                 var worksheet = _excelPackage.Workbook.Worksheets.FirstOrDefault(x => x.Name == sheetName);
                 // The check compares only the header at this position. A header with the same name
                 // elsewhere in the row still leads to an insert.
-                if (worksheet != null && worksheet.Cells[1, position].Value.ToString() != columnName)
+                if (worksheet != null && worksheet.Cells[1, position].Value?.ToString() != columnName)
                 {
                     // Inserting shifts the existing columns at and after this position one place
                     // to the right.
@@ -360,8 +360,10 @@ namespace SELRANO.CLI.Infrastructure.Excel
                         foreach (var item in valueFromObject)
                         {
                             // Each dictionary entry goes to the column whose header equals its
-                            // key. First throws when no such header exists.
-                            excelRange = worksheet.Cells["1:1"].First(c => c.Value?.ToString() == item.Key);
+                            // key, or, for a key read from a sheet (the header text after the
+                            // colon), the property name, a colon and the key. First throws when no
+                            // such header exists.
+                            excelRange = worksheet.Cells["1:1"].First(c => c.Value?.ToString() == item.Key || c.Value?.ToString() == $"{columnName}:{item.Key}");
                             var col = excelRange.Start.Column;
                             if (item.Value != null)
                             {
@@ -412,7 +414,7 @@ namespace SELRANO.CLI.Infrastructure.Excel
             {
                 // The comparison is by cell text, so condition values must match the cell's string
                 // form exactly.
-                var cellValue = worksheet.Cells[i, col].Value.ToString();
+                var cellValue = worksheet.Cells[i, col].Value?.ToString();
                 if (conditionValues.Contains(cellValue))
                 {
                     worksheet.DeleteRow(i);
@@ -447,8 +449,8 @@ namespace SELRANO.CLI.Infrastructure.Excel
 
             var type = typeof(T);
             // Row 1 holds the headers, so i runs from 1 to end-1 and the data row read is i+1. For
-            // example, end = 5 reads sheet rows 2 to 5. The skip message below reports i, which is
-            // one less than the sheet row.
+            // example, end = 5 reads sheet rows 2 to 5. The skip message below reports the sheet
+            // row, i+1.
             for (var i = 1; i < end; i++)
             {
                 var x = new T();
@@ -544,7 +546,7 @@ namespace SELRANO.CLI.Infrastructure.Excel
                 // instead of becoming a default T.
                 if (allPropertiesEmpty)
                 {
-                    _log.LogInformation($"Worksheet {worksheet.Name}, Line {i} is empty - skipping");
+                    _log.LogInformation($"Worksheet {worksheet.Name}, Line {i + 1} is empty - skipping");
                 }
                 else
                 {
@@ -585,11 +587,10 @@ namespace SELRANO.CLI.Infrastructure.Excel
 
                     if (columnsFromDictionary != null)
                     {
-                        // Extra columns are chosen by prefix, so any name starting with the
-                        // property name is taken, including one for a different property with a
-                        // longer name.
+                        // Extra columns are chosen by prefix: any name starting with the
+                        // property name and a colon is taken.
                         var additionalColumnsForDictionary = columnsFromDictionary
-                            .Where(x => x.StartsWith(columnName));
+                            .Where(x => x.StartsWith(columnName + ":"));
 
                         foreach (var columnFromDictionary in additionalColumnsForDictionary)
                         {

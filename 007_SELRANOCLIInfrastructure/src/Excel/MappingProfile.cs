@@ -13,9 +13,9 @@ namespace SELRANO.CLI.Infrastructure.Excel
 
         public MappingProfile()
         {
-            // Empty text becomes null and other text is trimmed, so blank cells never reach models
-            // as empty strings.
-            CreateMap<string, string>().ConvertUsing(x => string.IsNullOrEmpty(x) ? null : x.Trim());
+            // Empty or blank text becomes null and other text is trimmed, so blank cells never
+            // reach models as empty strings.
+            CreateMap<string, string>().ConvertUsing(x => string.IsNullOrWhiteSpace(x) ? null : x.Trim());
             CreateMap<string, DateTime?>().ConvertUsing(x => ParseHelper.ParseDateOrNull(x));
             CreateMap<string, int?>().ConvertUsing(x => ParseHelper.ParseIntOrNull(x));
             CreateMap<string, decimal?>().ConvertUsing(x => ParseHelper.ParseDecimalOrNull(x));

@@ -12,10 +12,9 @@ public static class EnumerableExtensions
 
         foreach (var group in groups)
         {
-            // If two elements in a group share the maximum, SingleOrDefault throws
-            // InvalidOperationException. group.Max is re-evaluated for each element, so large
-            // groups cost quadratic time.
-            yield return group.SingleOrDefault(x => valueSelector(x) == group.Max(valueSelector));
+            // If two elements in a group share the maximum, the first of them is taken.
+            // group.Max is re-evaluated for each element, so large groups cost quadratic time.
+            yield return group.FirstOrDefault(x => valueSelector(x) == group.Max(valueSelector));
         }
     }
 }

@@ -10,7 +10,7 @@ public static class IntroductionWorksheetExtension
     /// <summary>
     /// Adds or extends the "Introduction" sheet. A new sheet gets the title row and then the
     /// service rows. An existing sheet only gets service rows when no column-A cell already holds
-    /// the service name, so exporting twice never duplicates a section.
+    /// the first row of the section, so exporting twice never duplicates a section.
     /// </summary>
     public static void CreateIntroductionWorksheet(this ExcelPackage excelPackage, ServiceType serviceType)
     {
@@ -32,7 +32,7 @@ public static class IntroductionWorksheetExtension
             StyleIntroductionRows(rows, worksheet);
             StyleIntroductionRows(extraRows, worksheet);
         }
-        else if(ReadAllRowsAsString(worksheet).Any(x => string.Equals(x, serviceType.ToString())) is false)
+        else if(ReadAllRowsAsString(worksheet).Any(x => string.Equals(x, extraRows.FirstOrDefault()?.Value)) is false)
         {
             StyleIntroductionRows(extraRows, worksheet);
         }

@@ -27,9 +27,9 @@ public static class Middleware
         catch (SDK.Clients.SELRANOException<SDK.Clients.ProblemDetails> e) //we have a nice problemdetails
         {
             Console.ForegroundColor = ConsoleColor.Red;
-            // Assumes the problem details carry a "message" entry; if it is absent the indexer
-            // throws from inside this catch block.
-            var msg = e.Result.AdditionalProperties["message"].ToString();
+            // Shows the "message" entry of the problem details, or the exception message when it
+            // has none.
+            var msg = e.Result.AdditionalProperties.TryGetValue("message", out var message) ? message.ToString() : e.Message;
             context.Console.Error.Write(FiggleFonts.Standard.Render("BOOOM!"));
             context.Console.Error.Write(msg);
             context.Console.Error.Write($"\n\n");
@@ -152,9 +152,15 @@ public static class Middleware
             builder.AddConsole();
         });
         context.BindingContext.AddService(typeof(ILogger), s => loggerFactory.CreateLogger("SELRANO-CLI"));
-        await next(context);
-        // Disposing after next flushes the console logger before the process exits.
-        loggerFactory.Dispose();
+        try
+        {
+            await next(context);
+        }
+        finally
+        {
+            // Disposing after next, also when it throws, flushes the console logger before the process exits.
+            loggerFactory.Dispose();
+        }
     }
 
     internal static async Task AddBanner(InvocationContext context, Func<InvocationContext, Task> next)
