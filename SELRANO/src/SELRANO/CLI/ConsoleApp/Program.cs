@@ -15,7 +15,7 @@ public static class Program
     {
         // Middleware order is set by the MiddlewareOrder values, so the exception handler wraps
         // everything else whatever the call order here.
-        var rootCommand = new CommandLineBuilder()
+        var commandLineBuilder = new CommandLineBuilder()
         .UseMiddleware(Middleware.AddBanner, MiddlewareOrder.Default)
         .UseMiddleware(Middleware.ConfigFileMiddleware, MiddlewareOrder.Default)
         .UseMiddleware(Middleware.ExceptionMiddleware, MiddlewareOrder.ExceptionHandler)
@@ -30,7 +30,7 @@ public static class Program
 
         // Blocks on the async call because Main is synchronous. The return value is ignored
         // because the middleware records the real outcome in Environment.ExitCode.
-        var result = rootCommand.Build().InvokeAsync(args).Result; //The actual exitcode is given by the middleware, but this is the exitcode returned by the commandline
+        var result = commandLineBuilder.Build().InvokeAsync(args).Result; //The actual exitcode is given by the middleware, but this is the exitcode returned by the commandline
         var actualExitCode = Environment.ExitCode;
         Thread.Sleep(1000); //Optical reasons only
 
