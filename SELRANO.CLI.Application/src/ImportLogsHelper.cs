@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using SELRANO.CLI.Infrastructure.Constants;
 using SELRANO.CLI.Infrastructure.Excel;
 using SELRANO.CLI.Infrastructure.Models;
 using AutoMapper;
@@ -63,8 +64,8 @@ public static class ImportLogsHelper
         List<Type> serviceModelTypes,
         HashSet<string> worksheetNames)
     {
-        const string columnName = "ImportStatus";
-        const int newColumnIndex = 1;
+        const string columnName = GeneralConstants.IMPORT_LOGS_COLUMN_NAME;
+        const int newColumnIndex = GeneralConstants.IMPORT_LOGS_COLUMN_POSITION;
 
         // Earlier logs go back in first, so the old results are kept in the file.
         reportFileManager.Insert(existingLogs, false);
@@ -84,8 +85,8 @@ public static class ImportLogsHelper
         ExcelManager reportFileManager,
         List<Type> serviceModelTypes)
     {
-        const string columnName = "RowNumber";
-        const int newColumnIndex = 2;
+        const string columnName = GeneralConstants.ROW_NUMBER_COLUMN_NAME;
+        const int newColumnIndex = GeneralConstants.ROW_NUMBER_COLUMN_POSITION;
 
         reportFileManager.InsertColumnIfNotExists(columnName, newColumnIndex, serviceModelTypes);
         reportFileManager.InsertRowNumbers(newColumnIndex, serviceModelTypes);
