@@ -137,7 +137,7 @@ namespace SELRANO.CLI.Assets.Models
                 StartOfWarranty = equipment.StartOfWarranty,
                 EndOfWarranty = equipment.EndOfWarranty,
                 Property = 
-                    equipment.Properties.ToDictionary(x => "Property:" + x.Name, x => (object?) x.Value)
+                    equipment.Properties.ToDictionary(x => "Property:" + x.Name, x => x.Value)
             };
         }
     }

@@ -182,7 +182,7 @@ namespace SELRANO.CLI.Assets.Models
                     .Where(x => x.IsEnabled)
                     .ToDictionary(parameter =>
                             "Parameter:" + design.Parameters.First(x => x.Id == parameter.Id).Name,
-                        _ => (string?) "Yes"),
+                        _ => "Yes"),
                 SerialNumber = mainSystem.SerialNumber,
                 Type = mainSystem.Type,
                 Manufacturer = mainSystem.Manufacturer?.Name,
@@ -201,7 +201,7 @@ namespace SELRANO.CLI.Assets.Models
                 EndOfWarranty = mainSystem.EndOfWarranty,
                 Latitude = mainSystem.Address.Latitude,
                 Longitude = mainSystem.Address.Longitude,
-                Property = mainSystem.Properties.ToDictionary(x => "Property:" + x.Name, x => (object?) x.Value)
+                Property = mainSystem.Properties.ToDictionary(x => "Property:" + x.Name, x => x.Value)
             };
             // Latitude and Longitude are copied as they are. The Range attributes take effect only
             // when something validates the model.

@@ -141,7 +141,7 @@ namespace SELRANO.CLI.Assets.Models
                 Longitude = organization.Address.Longitude,
                 ObjectOwner = organization.ObjectOwner.Name,
                 Property = 
-                    organization.Properties.ToDictionary(x => "Property:" + x.Name, x => (object?) x.Value)
+                    organization.Properties.ToDictionary(x => "Property:" + x.Name, x => x.Value)
             };
         }
     }

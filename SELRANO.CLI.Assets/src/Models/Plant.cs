@@ -140,7 +140,7 @@ namespace SELRANO.CLI.Assets.Models
                 OperationalSince = plant.OperationalSince,
                 ObjectOwner = plant.ObjectOwner.Name,
                 Property = 
-                    plant.Properties.ToDictionary(x => "Property:" + x.Name, x => (object?) x.Value)
+                    plant.Properties.ToDictionary(x => "Property:" + x.Name, x => x.Value)
             };
         }
     }
