@@ -423,16 +423,15 @@ namespace SELRANO.CLI.Assets
         {
             _logger.LogInformation($"Starting import of {mainSystems.Count} Main-Systems");
             var existingMainSystems = await _client.GetCachedMainSystemsAsync();
-            var mainSystemsList = mainSystems.ToList();
 
-            for (int currentMainSystemIndex = 0; currentMainSystemIndex < mainSystemsList.Count; currentMainSystemIndex++)
+            for (int currentMainSystemIndex = 0; currentMainSystemIndex < mainSystems.Count; currentMainSystemIndex++)
             {
                 // Row numbers here are worksheet rows: index 0 is row 2 because row 1 holds the
                 // headers, so the fourth item gets line 4 + 1 = 5. This must match the RowNumber
                 // the reader uses when it logs failed rows, or the skip check below will miss
                 // them.
                 int lineNumber = currentMainSystemIndex + 2;
-                MainSystem mainSystem = mainSystemsList[currentMainSystemIndex];
+                MainSystem mainSystem = mainSystems[currentMainSystemIndex];
 
                 // Rows the reader already logged as a failed Read on this sheet are
                 // skipped, so a row that could not be parsed is never sent to the service and is
@@ -445,14 +444,14 @@ namespace SELRANO.CLI.Assets
                     var existingMainSystem = existingMainSystems.FirstOrDefault(x => string.Equals(x.Name, mainSystem.Name, StringComparison.OrdinalIgnoreCase));
                     if (existingMainSystem is not null)
                     {
-                        var updateResponse = await UpdateMainSystem(mainSystem, existingMainSystem, lineNumber, mainSystemsList.Count);
+                        var updateResponse = await UpdateMainSystem(mainSystem, existingMainSystem, lineNumber, mainSystems.Count);
                         importLogs.Add(updateResponse.Item2);
                         continue;
                     }
 
                     // A new main system is created first and then updated with the full row, so
                     // one new row adds two log entries (Create, then Update).
-                    var createResponse = await CreateMainSystem(mainSystem, lineNumber, mainSystemsList.Count);
+                    var createResponse = await CreateMainSystem(mainSystem, lineNumber, mainSystems.Count);
                     importLogs.Add(createResponse.Item2);
                     if (createResponse.Item2.Status == OperationStatus.Failed)
                     {
@@ -461,7 +460,7 @@ namespace SELRANO.CLI.Assets
                         continue; // prohibited to update newly created empty main system
                     }
 
-                    var response = await UpdateMainSystem(mainSystem, createResponse.Item1, lineNumber, mainSystemsList.Count);
+                    var response = await UpdateMainSystem(mainSystem, createResponse.Item1, lineNumber, mainSystems.Count);
                     importLogs.Add(response.Item2);
                 }
             }
@@ -511,10 +510,10 @@ namespace SELRANO.CLI.Assets
         {
             // Only main systems and equipment write per-row entries; organizations and plants have
             // no rows in the log workbook.
-            var mainSystemsParentTypes = new List<Type> { typeof(MainSystem), typeof(Equipment) };
-            var workSheetNameParents = new HashSet<string>() { WorksheetName.MainSystems.ToString(), WorksheetName.Equipment.ToString() };
+            var serviceModelTypes = new List<Type> { typeof(MainSystem), typeof(Equipment) };
+            var worksheetNames = new HashSet<string>() { WorksheetName.MainSystems.ToString(), WorksheetName.Equipment.ToString() };
 
-            ImportLogsHelper.InsertLogs(originalFilePath, logsFilePath, importLogs, mainSystemsParentTypes, workSheetNameParents, _logger, _mapper);
+            ImportLogsHelper.InsertLogs(originalFilePath, logsFilePath, importLogs, serviceModelTypes, worksheetNames, _logger, _mapper);
         }
 
         private async Task<(ClientMainSystem, ImportLog)> CreateMainSystem(MainSystem mainSystem, int lineNumber, int mainSystemsCount)
