@@ -40,7 +40,7 @@ namespace SELRANO.CLI.Designations
             {
                 Name = design.Name,
                 Parameter = design.Parameters.ToDictionary(x => "Parameter:" + x.Name, _ => "Yes"),
-                Property = design.Properties.ToDictionary(x => "Property:" + x.Name, x => (object)x.Value),
+                Property = design.Properties.ToDictionary(x => "Property:" + x.Name, x => x.Value),
             };
             return model;
         }

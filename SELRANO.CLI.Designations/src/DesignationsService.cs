@@ -64,8 +64,8 @@ public class DesignationsService
                     new ExtendedType(typeof(DesignObject), await GetAdditionalProperties<DesignObject>(includeDesignIds)));
                 try
                 {
-                    var objectsWithOccurrences = await _designationsClient.GetDesignObjectsAsync(includeDesignIds);
-                    excelWriter.Insert(objectsWithOccurrences);
+                    var designObjects = await _designationsClient.GetDesignObjectsAsync(includeDesignIds);
+                    excelWriter.Insert(designObjects);
                     excelWriter.SaveFile();
                 }
                 finally
@@ -151,10 +151,10 @@ public class DesignationsService
                     var designs = await _designationsClient.GetLatestDesignsAsync(includeDesignIds);
                     var designStructures = await _designationsClient.GetDesignStructuresAsync(includeDesignIds);
                     var structures = await _designationsClient.GetLatestStructuresAsync();
-                    var designOccurences = await _designationsClient.GetCachedLatestDesignsAsync(includeDesignIds);
+                    var cachedDesigns = await _designationsClient.GetCachedLatestDesignsAsync(includeDesignIds);
                     // Each latest design gives one selection row of its name and version. Name and
                     // Version are assumed to be set on every design the service returns.
-                    var exportSelections = designOccurences.Select(design => new ExportSelection{ DesignName = design.Name!, DesignVersion = design.Version!.Value });
+                    var exportSelections = cachedDesigns.Select(design => new ExportSelection{ DesignName = design.Name!, DesignVersion = design.Version!.Value });
                     // The type argument picks the sheet, so each Insert goes to the sheet
                     // registered above for that type.
                     excelWriter.Insert<ExportSelection>(exportSelections);
@@ -271,18 +271,14 @@ public class DesignationsService
         var structures = excelManager.Read<Structure>(WorksheetName.Structures, importLogs).ToList();
         var designStructures = excelManager.Read<DesignStructure>(WorksheetName.DesignStructures, importLogs).ToList();
         
-        var designObjectsList = 
-            designObjects
-                .ToList();
-        
         if (designs.Any())
-            await UpsertAsync(designs, designObjectsList, importLogs, from ?? default);
+            await UpsertAsync(designs, designObjects, importLogs, from ?? default);
         if (structures.Any())
             await UpsertAsync(structures, importLogs, from ?? default);
         
         // Occurrences are resolved even when the DesignObject sheet is empty. The result is then
         // an empty list, and the design object upsert is skipped.
-        var designObjectsWithOccurrences = await GetDesignObjectWithOccurrencesAsync(designObjectsList, importLogs, from ?? default);
+        var designObjectsWithOccurrences = await GetDesignObjectWithOccurrencesAsync(designObjects, importLogs, from ?? default);
         if (designStructures.Any())
             await UpsertAsync(designStructures, importLogs, from ?? default);
         // This runs after designs and design structures are written, so the occurrences take the
@@ -513,13 +509,13 @@ public class DesignationsService
     /// that failed validation keep their place with no occurrences, so each index still gives the
     /// row number the upsert skips them by.
     /// </summary>
-    private async Task<List<(DesignObject designObject, List<ObjectOccurence> objectOccurances)>> GetDesignObjectWithOccurrencesAsync(
+    private async Task<List<(DesignObject designObject, List<ObjectOccurence> objectOccurrences)>> GetDesignObjectWithOccurrencesAsync(
         List<DesignObject> designObjects,
         List<ImportLog> importLogs, int? from)
     {
         if (from is not null)
             designObjects = designObjects.Skip(from.Value).ToList();
-        var rtnList = new List<(DesignObject designObject, List<ObjectOccurence> objectOccurances)>();
+        var rtnList = new List<(DesignObject designObject, List<ObjectOccurence> objectOccurrences)>();
         for (var designObjectIndex = 0; designObjectIndex < designObjects.Count; designObjectIndex++)
         {
             // Uses the same header offset as the upsert loops: index 0 is sheet row 2 plus the skipped rows.
@@ -543,7 +539,7 @@ public class DesignationsService
     /// design does not reference, keep their version.
     /// </summary>
     private async Task UpdateObjectOccurrencesStructureVersionsAsync(
-        List<(DesignObject designObject, List<ObjectOccurence> objectOccurances)> designObjectsWithOccurrences)
+        List<(DesignObject designObject, List<ObjectOccurence> objectOccurrences)> designObjectsWithOccurrences)
     {
         var existingDesigns = await _designationsClient.GetCachedLatestDesignsAsync(null);
         for (var i = 0; i < designObjectsWithOccurrences.Count; i++)
@@ -553,7 +549,7 @@ public class DesignationsService
             var existingDesign = existingDesigns
                 .FirstOrDefault(x => string.Equals(x.Name, designName, StringComparison.OrdinalIgnoreCase));
             if (existingDesign is not null)
-                designObjectReference.objectOccurances = designObjectReference.objectOccurances
+                designObjectReference.objectOccurrences = designObjectReference.objectOccurrences
                     .Select(x =>
                     {
                         var structureReference =

@@ -351,7 +351,7 @@ class DesignationsClient : IDesignationsClient
             })
             .ToList();
 
-        var propertyValues = design.Parameter.Where(x => string.Equals(x.Value, "Yes", StringComparison.OrdinalIgnoreCase));
+        var enabledParameters = design.Parameter.Where(x => string.Equals(x.Value, "Yes", StringComparison.OrdinalIgnoreCase));
 
         //If existing design is not null add its id to dto, otherwise send empty list of parameters
         if (existingDesign is not null)
@@ -365,7 +365,7 @@ class DesignationsClient : IDesignationsClient
             designDto.ReferencedStructures = existingDesign.ReferencedStructures;
             // This is a left join of the "Yes" parameters to the existing ones by name. Known
             // names keep their ids and new names get a fresh id.
-            designDto.Parameters = propertyValues
+            designDto.Parameters = enabledParameters
                 .GroupJoin(existingDesign.Parameters, x => x.Key, y => y.Name, (x, yGroup) => new { x, yGroup })
                 .SelectMany(x => x.yGroup.DefaultIfEmpty(), (x, y) => 
                 new DesignationsModel.Reference 
@@ -377,7 +377,7 @@ class DesignationsClient : IDesignationsClient
         }
         else
         {
-            designDto.Parameters = propertyValues
+            designDto.Parameters = enabledParameters
                 .Select(x => new DesignationsModel.Reference 
                 { 
                     Id = Guid.NewGuid(), 
@@ -488,7 +488,7 @@ class DesignationsClient : IDesignationsClient
                 var existingReference = existingDesign.ReferencedStructures.FirstOrDefault(x => x.Id == existingStructure.Id);
                 // The previous flag is kept so it can be restored if the update fails. The cached
                 // design object is mutated in place.
-                var primaryFilter = existingReference?.IsPrimary;
+                var previousIsPrimary = existingReference?.IsPrimary;
 
                 if (existingReference is null)
                 {
@@ -521,7 +521,7 @@ class DesignationsClient : IDesignationsClient
                 {
                     //Set back the cached design references to what they were before this row (in case of exception):
                     //the primary flags, and without the reference added for it
-                    if (existingReference is not null) existingReference.IsPrimary = primaryFilter!.Value;
+                    if (existingReference is not null) existingReference.IsPrimary = previousIsPrimary!.Value;
                     else existingDesign.ReferencedStructures.Remove(existingDesign.ReferencedStructures.Last());
                     if (referenceToSetNotPrimary is not null) referenceToSetNotPrimary.IsPrimary = true;
 
@@ -857,11 +857,11 @@ class DesignationsClient : IDesignationsClient
 
         // This is null when no referenced schema has a node with this code. The node is then
         // created without a schema node.
-        var refenceSchemaNode = await GetReferencedSchemaNode(structure.Schemas, schemaCode);
+        var referencedSchemaNode = await GetReferencedSchemaNode(structure.Schemas, schemaCode);
         // A node counts as existing only when level, parent, code and instance all match; for a
         // code no referenced schema has, a node without a schema node stands for it. Two nodes
         // with the same name under different parents stay distinct.
-        var existingNode = nodes.FirstOrDefault(x => x.level == level && x.node.ParentId == parentId && (x.node.SchemaNode?.Code == schemaCode || refenceSchemaNode is null && x.node.SchemaNode is null) && x.node.Instance == instance);
+        var existingNode = nodes.FirstOrDefault(x => x.level == level && x.node.ParentId == parentId && (x.node.SchemaNode?.Code == schemaCode || referencedSchemaNode is null && x.node.SchemaNode is null) && x.node.Instance == instance);
 
         //if record not found create a new one
         if (existingNode.node is null)
@@ -880,9 +880,9 @@ class DesignationsClient : IDesignationsClient
             {
                 Name = structureNodeName,
                 Instance = instance,
-                SchemaNode = refenceSchemaNode is null ? null : new DesignationsModel.SchemaNodeReference
+                SchemaNode = referencedSchemaNode is null ? null : new DesignationsModel.SchemaNodeReference
                 {
-                    Id = refenceSchemaNode.Id!.Value
+                    Id = referencedSchemaNode.Id!.Value
                 },
                 ParentId = parentId
             };
@@ -1019,7 +1019,7 @@ class DesignationsClient : IDesignationsClient
                 cachedResult = cachedResult.Where(x => includeDesignIds.Contains(x.Id!.Value)).ToList();
             }
 
-            var result = new List<(Guid DesignId, string DesignName, DesignationsModel.DesignObject DesginObject)>();
+            var result = new List<(Guid DesignId, string DesignName, DesignationsModel.DesignObject DesignObject)>();
 
             foreach (var design in cachedResult)
             {
@@ -1034,7 +1034,7 @@ class DesignationsClient : IDesignationsClient
 
             _cache.Set(key, result);
 
-            return _cache.Get<List<(Guid DesignId, string DesignName, DesignationsModel.DesignObject DesginObject)>>(key)!;
+            return _cache.Get<List<(Guid DesignId, string DesignName, DesignationsModel.DesignObject DesignObject)>>(key)!;
         });
     }
 
