@@ -57,9 +57,9 @@ namespace SELRANO.CLI.Files
             string fileId,
             string output)
         {
-            Guid isGuid;
+            Guid fileGuid;
             // Rejects a malformed ID before any network call; only the parsed Guid is passed on.
-            if (!Guid.TryParse(fileId, out isGuid))
+            if (!Guid.TryParse(fileId, out fileGuid))
             {
                 throw new ArgumentException("file-id is not correct");
             }                        
@@ -85,7 +85,7 @@ namespace SELRANO.CLI.Files
                 throw new ArgumentException("FilesUrl is not specified");
             }            
 
-            return ExecuteInternalAsync(console, options, isGuid, output);
+            return ExecuteInternalAsync(console, options, fileGuid, output);
         }
 
         private static async Task ExecuteInternalAsync(
