@@ -93,7 +93,7 @@ namespace SELRANO.CLI.Infrastructure.Excel
         {
             // Logs are merged per sheet and row, and any single failure marks the whole row
             // Failed. For example, two logs for row 5 with one failure give Failed.
-            var importLogsGroupedByFileName = importLogs
+            var importLogsGroupedBySheet = importLogs
                 .GroupBy(x => new { x.Sheet, x.RowNumber })
                 .Select(x => new
                     {
@@ -113,7 +113,7 @@ namespace SELRANO.CLI.Infrastructure.Excel
                 {
                     // The group key is turned into text and then spaced and pluralized like a type
                     // name. This matches only when the key's text equals the entity type's name.
-                    var importLog = importLogsGroupedByFileName.FirstOrDefault(x => GetSheetName(x.Key.ToString()) == sheetName);
+                    var importLog = importLogsGroupedBySheet.FirstOrDefault(x => GetSheetName(x.Key.ToString()) == sheetName);
                     if (importLog != null)
                     {
                         foreach (var item in importLog)
@@ -232,13 +232,13 @@ namespace SELRANO.CLI.Infrastructure.Excel
                 {
                     // Dropdown and format checks cover data rows 2 to 1000 only. Rows beyond that
                     // are not validated.
-                    var x = worksheet.Cells[2, i, 1000, i].DataValidation.AddListDataValidation();
+                    var dataValidationList = worksheet.Cells[2, i, 1000, i].DataValidation.AddListDataValidation();
                     foreach (var valueRestriction in columnDefinition.ValueRestriction)
                     {
-                        x.Formula.Values.Add(valueRestriction);
+                        dataValidationList.Formula.Values.Add(valueRestriction);
 
-                        x.ShowErrorMessage = true;
-                        x.ErrorTitle = "Please choose a value from the list";
+                        dataValidationList.ShowErrorMessage = true;
+                        dataValidationList.ErrorTitle = "Please choose a value from the list";
                     }
                 }
 
@@ -298,7 +298,7 @@ namespace SELRANO.CLI.Infrastructure.Excel
             // When appending, writing starts on the row after the last used one. For example, with
             // 10 used rows the first object goes to row 11. Otherwise writing starts at row 2 and
             // overwrites existing rows.
-            var put = insertFromTheEnd ? worksheet.Dimension.Rows + 1 : 2;
+            var row = insertFromTheEnd ? worksheet.Dimension.Rows + 1 : 2;
             var objectsAsArray = objects.ToArray();
             for (var i = 0; i < objectsAsArray.Length; i++)
             {
@@ -336,22 +336,22 @@ namespace SELRANO.CLI.Infrastructure.Excel
                                     }
                                 }
 
-                                worksheet.Cells[put, col].Value = string.Join("|", values);
+                                worksheet.Cells[row, col].Value = string.Join("|", values);
                             }
                             else
                             {
                                 var mappedObject = _mapper.Map(valueFromObject, propertyInfo.PropertyType, typeof(string));
 
-                                worksheet.Cells[put, col].Value = mappedObject;
+                                worksheet.Cells[row, col].Value = mappedObject;
                             }
                         }
                         catch (Exception)
                         {
                             // A failure in one cell marks only that cell as a red "ERROR". The
                             // other properties of the object are still written.
-                            worksheet.Cells[put, col].Value = "ERROR";
-                            worksheet.Cells[put, col].Style.Fill.PatternType = ExcelFillStyle.Solid;
-                            worksheet.Cells[put, col].Style.Fill.BackgroundColor.SetColor(Color.Red);
+                            worksheet.Cells[row, col].Value = "ERROR";
+                            worksheet.Cells[row, col].Style.Fill.PatternType = ExcelFillStyle.Solid;
+                            worksheet.Cells[row, col].Style.Fill.BackgroundColor.SetColor(Color.Red);
                         }
                     }
                     else if (propertyInfo.PropertyType.IsGenericType && propertyInfo.PropertyType.GetGenericTypeDefinition() == typeof(Dictionary<,>))
@@ -367,13 +367,13 @@ namespace SELRANO.CLI.Infrastructure.Excel
                             var col = excelRange.Start.Column;
                             if (item.Value != null)
                             {
-                                worksheet.Cells[put, col].Value = item.Value;
+                                worksheet.Cells[row, col].Value = item.Value;
                             }
                         }
                     }
                 }
 
-                put++;
+                row++;
             }
         }
 
@@ -443,9 +443,8 @@ namespace SELRANO.CLI.Infrastructure.Excel
             var returnValue = new List<T>();
 
             var end = worksheet.Dimension.End.Row;
-            // Despite its name, this is the last used column number, and it bounds the column loop
-            // below.
-            var start = worksheet.Dimension.End.Column;
+            // The last used column number; it bounds the column loop below.
+            var lastColumn = worksheet.Dimension.End.Column;
 
             var type = typeof(T);
             // Row 1 holds the headers, so i runs from 1 to end-1 and the data row read is i+1. For
@@ -457,12 +456,12 @@ namespace SELRANO.CLI.Infrastructure.Excel
                 var allPropertiesEmpty = true;
                 // Every header column is visited for each row. Columns whose header matches no
                 // property of T are ignored.
-                for (var j = 0; j < start; j++)
+                for (var j = 0; j < lastColumn; j++)
                 {
-                    var val = worksheet.Cells[1, j + 1];
-                    if (val?.Value != null)
+                    var headerCell = worksheet.Cells[1, j + 1];
+                    if (headerCell?.Value != null)
                     {
-                        var propertyName = val.Value.ToString().Trim();
+                        var propertyName = headerCell.Value.ToString().Trim();
                         // Only the part before the first colon names the property, so "Prices:EU"
                         // and "Prices:US" both bind to the property Prices.
                         var columnName = propertyName.Split(':').First();
