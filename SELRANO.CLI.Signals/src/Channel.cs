@@ -3,7 +3,7 @@ using SELRANO.CLI.Application.Attributes;
 namespace SELRANO.CLI.Signals;
 
 /// <summary>
-/// One row of the Data worksheet. The EnumType attributes name the enum each column's values come
+/// One row of the Channels worksheet. The EnumType attributes name the enum each column's values come
 /// from.
 /// </summary>
 public class Channel

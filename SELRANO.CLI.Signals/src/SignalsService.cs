@@ -133,7 +133,7 @@ public class SignalsService
             }
         }
 
-        // Thrown only after the reader is disposed, when the Data sheet yields no rows.
+        // Thrown only after the reader is disposed, when the Channels sheet yields no rows.
         if (isEmpty)
             throw new FileValidationException(filePath, "The file is empty");
     }
