@@ -9,7 +9,7 @@ namespace SELRANO.Designations.Clients.v1_0
         {
             // The client is never disposed here, since this flag stays false. The HttpClient in
             // _httpClient belongs to the owner of this instance and must outlive each call.
-            var disposeClient__ = false;
+            var disposeClient_ = false;
 
             var urlBuilder_ = new System.Text.StringBuilder();
             urlBuilder_.Append(BaseUrl != null ? BaseUrl.TrimEnd('/') : "").Append("/Designs/{designId}/Objects");
@@ -17,56 +17,56 @@ namespace SELRANO.Designations.Clients.v1_0
             // not depend on the caller's locale.
             urlBuilder_.Replace("{designId}", System.Uri.EscapeDataString(ConvertToString(designId, System.Globalization.CultureInfo.InvariantCulture)));
 
-            var client__ = _httpClient;
+            var client_ = _httpClient;
 
         try
             {
-                using (var request__ = new System.Net.Http.HttpRequestMessage())
+                using (var request_ = new System.Net.Http.HttpRequestMessage())
                 {
                     // A null body is still serialized, to the JSON literal null, so POST always
                     // carries a content part. The declared media type is the JSON-patch one even
                     // though the payload is a whole object.
-                    var json__ = Newtonsoft.Json.JsonConvert.SerializeObject(body, _settings.Value);
-                    var content__ = new System.Net.Http.StringContent(json__);
-                    content__.Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse("application/json-patch+json");
-                    request__.Content = content__;
-                    request__.Method = new System.Net.Http.HttpMethod("POST");
-                    request__.Headers.Accept.Add(System.Net.Http.Headers.MediaTypeWithQualityHeaderValue.Parse("text/plain"));
+                    var json_ = Newtonsoft.Json.JsonConvert.SerializeObject(body, _settings.Value);
+                    var content_ = new System.Net.Http.StringContent(json_);
+                    content_.Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse("application/json-patch+json");
+                    request_.Content = content_;
+                    request_.Method = new System.Net.Http.HttpMethod("POST");
+                    request_.Headers.Accept.Add(System.Net.Http.Headers.MediaTypeWithQualityHeaderValue.Parse("text/plain"));
 
-                    var url__ = urlBuilder_.ToString();
-                    request__.RequestUri = new System.Uri(url__, System.UriKind.RelativeOrAbsolute);
+                    var url_ = urlBuilder_.ToString();
+                    request_.RequestUri = new System.Uri(url_, System.UriKind.RelativeOrAbsolute);
 
                     // PrepareRequest runs after the URI and headers are set but before sending, so
                     // it can still change the final request.
-                    PrepareRequest(client__, request__, url__);
+                    PrepareRequest(client_, request_, url_);
 
                     // ResponseHeadersRead returns as soon as the headers arrive, so the body is
                     // still a stream tied to the response. That is why every read of the body
                     // happens inside the try, before the finally block disposes the response.
-                    var response__ = await client__.SendAsync(request__, System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
-                    var disposeResponse = true;
+                    var response_ = await client_.SendAsync(request_, System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
+                    var disposeResponse_ = true;
                     try
                     {
                         // Response headers and content headers are merged into one dictionary, and
                         // content headers overwrite any key that appears in both. Exceptions and
                         // deserialization then see a single header view.
-                        var headers__ = System.Linq.Enumerable.ToDictionary(response__.Headers, h_ => h_.Key, h_ => h_.Value);
-                        if (response__.Content != null && response__.Content.Headers != null)
+                        var headers_ = System.Linq.Enumerable.ToDictionary(response_.Headers, h_ => h_.Key, h_ => h_.Value);
+                        if (response_.Content != null && response_.Content.Headers != null)
                         {
-                            foreach (var item_ in response__.Content.Headers)
-                                headers__[item_.Key] = item_.Value;
+                            foreach (var item_ in response_.Content.Headers)
+                                headers_[item_.Key] = item_.Value;
                         }
 
-                        var status_ = (int)response__.StatusCode;
+                        var status_ = (int)response_.StatusCode;
                         if (status_ == 200)
                         {
-                            var objectResponse_ = await ReadObjectResponseAsync<DesignObject>(response__, headers__, cancellationToken).ConfigureAwait(false);
+                            var objectResponse_ = await ReadObjectResponseAsync<DesignObject>(response_, headers_, cancellationToken).ConfigureAwait(false);
                              // A 200 response whose body deserializes to null is treated as an
                              // error rather than returned. Callers can therefore rely on a
                              // non-null DesignObject whenever the call returns.
                              if (objectResponse_.Object == null)
                             {
-                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers__, null);
+                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers_, null);
                             }
                             return objectResponse_.Object;
                         }
@@ -77,63 +77,63 @@ namespace SELRANO.Designations.Clients.v1_0
                             // ProblemDetails. These parsed details travel in the typed exception
                             // so callers can inspect them. If the body does not parse to an
                             // object, the untyped exception is thrown instead with the raw text.
-                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response__, headers__, cancellationToken).ConfigureAwait(false);
+                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response_, headers_, cancellationToken).ConfigureAwait(false);
                              if (objectResponse_.Object == null)
                             {
-                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers__, null);
+                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers_, null);
                             }
-                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Bad Request", status_, objectResponse_.Text, headers__, objectResponse_.Object, null);
+                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Bad Request", status_, objectResponse_.Text, headers_, objectResponse_.Object, null);
                         }
                         else
                         if (status_ == 401)
                         {
-                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response__, headers__, cancellationToken).ConfigureAwait(false);
+                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response_, headers_, cancellationToken).ConfigureAwait(false);
                              if (objectResponse_.Object == null)
                             {
-                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers__, null);
+                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers_, null);
                             }
-                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Unauthorized", status_, objectResponse_.Text, headers__, objectResponse_.Object, null);
+                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Unauthorized", status_, objectResponse_.Text, headers_, objectResponse_.Object, null);
                         }
                         else
                         if (status_ == 404)
                         {
-                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response__, headers__, cancellationToken).ConfigureAwait(false);
+                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response_, headers_, cancellationToken).ConfigureAwait(false);
                              if (objectResponse_.Object == null)
                             {
-                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers__, null);
+                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers_, null);
                             }
-                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Not Found", status_, objectResponse_.Text, headers__, objectResponse_.Object, null);
+                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Not Found", status_, objectResponse_.Text, headers_, objectResponse_.Object, null);
                         }
                         else
                         if (status_ == 409)
                         {
-                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response__, headers__, cancellationToken).ConfigureAwait(false);
+                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response_, headers_, cancellationToken).ConfigureAwait(false);
                              if (objectResponse_.Object == null)
                             {
-                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers__, null);
+                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers_, null);
                             }
-                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Conflict", status_, objectResponse_.Text, headers__, objectResponse_.Object, null);
+                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Conflict", status_, objectResponse_.Text, headers_, objectResponse_.Object, null);
                         }
                         else
                         {
                             // Any other status, such as 500, falls through to here. The raw body
                             // is kept as a string, or null if there is no content, because its
                             // shape is unknown.
-                            var responseData__ = response__.Content == null ? null : await response__.Content.ReadAsStringAsync().ConfigureAwait(false);
-                            throw new SELRANO.SDK.Clients.SELRANOException("The HTTP status code of the response was not expected (" + status_ + ").", status_, responseData__, headers__, null);
+                            var responseData_ = response_.Content == null ? null : await response_.Content.ReadAsStringAsync().ConfigureAwait(false);
+                            throw new SELRANO.SDK.Clients.SELRANOException("The HTTP status code of the response was not expected (" + status_ + ").", status_, responseData_, headers_, null);
                         }
                     }
                     finally
                     {
-                        if (disposeResponse)
-                            response__.Dispose();
+                        if (disposeResponse_)
+                            response_.Dispose();
                     }
                 }
             }
             finally
             {
-                if (disposeClient__)
-                    client__.Dispose();
+                if (disposeClient_)
+                    client_.Dispose();
             }
         }
 
@@ -142,88 +142,88 @@ namespace SELRANO.Designations.Clients.v1_0
         {
             // The client is never disposed here, since this flag stays false. The HttpClient in
             // _httpClient belongs to the owner of this instance and must outlive each call.
-            var disposeClient__ = false;
+            var disposeClient_ = false;
 
             var urlBuilder_ = new System.Text.StringBuilder();
             urlBuilder_.Append(BaseUrl != null ? BaseUrl.TrimEnd('/') : "").Append("/Designs/{designId}/Objects");
             urlBuilder_.Replace("{designId}", System.Uri.EscapeDataString(ConvertToString(designId, System.Globalization.CultureInfo.InvariantCulture)));
 
-            var client__ = _httpClient;
+            var client_ = _httpClient;
 
         try
             {
-                using (var request__ = new System.Net.Http.HttpRequestMessage())
+                using (var request_ = new System.Net.Http.HttpRequestMessage())
                 {
                     // PUT posts to the same collection path as POST. Which object is replaced has
                     // to come from the body itself, so a null body sends the JSON literal null.
-                    var json__ = Newtonsoft.Json.JsonConvert.SerializeObject(body, _settings.Value);
-                    var content__ = new System.Net.Http.StringContent(json__);
-                    content__.Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse("application/json-patch+json");
-                    request__.Content = content__;
-                    request__.Method = new System.Net.Http.HttpMethod("PUT");
-                    request__.Headers.Accept.Add(System.Net.Http.Headers.MediaTypeWithQualityHeaderValue.Parse("text/plain"));
+                    var json_ = Newtonsoft.Json.JsonConvert.SerializeObject(body, _settings.Value);
+                    var content_ = new System.Net.Http.StringContent(json_);
+                    content_.Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse("application/json-patch+json");
+                    request_.Content = content_;
+                    request_.Method = new System.Net.Http.HttpMethod("PUT");
+                    request_.Headers.Accept.Add(System.Net.Http.Headers.MediaTypeWithQualityHeaderValue.Parse("text/plain"));
 
-                    var url__ = urlBuilder_.ToString();
-                    request__.RequestUri = new System.Uri(url__, System.UriKind.RelativeOrAbsolute);
+                    var url_ = urlBuilder_.ToString();
+                    request_.RequestUri = new System.Uri(url_, System.UriKind.RelativeOrAbsolute);
 
-                    PrepareRequest(client__, request__, url__);
+                    PrepareRequest(client_, request_, url_);
 
                     // ResponseHeadersRead returns as soon as the headers arrive, so the body is
                     // still a stream tied to the response. That is why every read of the body
                     // happens inside the try, before the finally block disposes the response.
-                    var response__ = await client__.SendAsync(request__, System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
-                    var disposeResponse = true;
+                    var response_ = await client_.SendAsync(request_, System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
+                    var disposeResponse_ = true;
                     try
                     {
-                        var headers__ = System.Linq.Enumerable.ToDictionary(response__.Headers, h_ => h_.Key, h_ => h_.Value);
-                        if (response__.Content != null && response__.Content.Headers != null)
+                        var headers_ = System.Linq.Enumerable.ToDictionary(response_.Headers, h_ => h_.Key, h_ => h_.Value);
+                        if (response_.Content != null && response_.Content.Headers != null)
                         {
-                            foreach (var item_ in response__.Content.Headers)
-                                headers__[item_.Key] = item_.Value;
+                            foreach (var item_ in response_.Content.Headers)
+                                headers_[item_.Key] = item_.Value;
                         }
 
-                        var status_ = (int)response__.StatusCode;
+                        var status_ = (int)response_.StatusCode;
                         if (status_ == 200)
                         {
-                            var objectResponse_ = await ReadObjectResponseAsync<DesignObject>(response__, headers__, cancellationToken).ConfigureAwait(false);
+                            var objectResponse_ = await ReadObjectResponseAsync<DesignObject>(response_, headers_, cancellationToken).ConfigureAwait(false);
                              // A 200 response whose body deserializes to null is treated as an
                              // error rather than returned. Callers can therefore rely on a
                              // non-null DesignObject whenever the call returns.
                              if (objectResponse_.Object == null)
                             {
-                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers__, null);
+                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers_, null);
                             }
                             return objectResponse_.Object;
                         }
                         else
                         if (status_ == 400)
                         {
-                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response__, headers__, cancellationToken).ConfigureAwait(false);
+                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response_, headers_, cancellationToken).ConfigureAwait(false);
                              if (objectResponse_.Object == null)
                             {
-                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers__, null);
+                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers_, null);
                             }
-                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Bad Request", status_, objectResponse_.Text, headers__, objectResponse_.Object, null);
+                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Bad Request", status_, objectResponse_.Text, headers_, objectResponse_.Object, null);
                         }
                         else
                         if (status_ == 401)
                         {
-                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response__, headers__, cancellationToken).ConfigureAwait(false);
+                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response_, headers_, cancellationToken).ConfigureAwait(false);
                              if (objectResponse_.Object == null)
                             {
-                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers__, null);
+                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers_, null);
                             }
-                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Unauthorized", status_, objectResponse_.Text, headers__, objectResponse_.Object, null);
+                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Unauthorized", status_, objectResponse_.Text, headers_, objectResponse_.Object, null);
                         }
                         else
                         if (status_ == 404)
                         {
-                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response__, headers__, cancellationToken).ConfigureAwait(false);
+                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response_, headers_, cancellationToken).ConfigureAwait(false);
                              if (objectResponse_.Object == null)
                             {
-                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers__, null);
+                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers_, null);
                             }
-                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Not Found", status_, objectResponse_.Text, headers__, objectResponse_.Object, null);
+                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Not Found", status_, objectResponse_.Text, headers_, objectResponse_.Object, null);
                         }
                         else
                         if (status_ == 409)
@@ -231,39 +231,39 @@ namespace SELRANO.Designations.Clients.v1_0
                             // A 409 response is thrown with its ProblemDetails so callers can tell
                             // a conflicting update apart from validation (400) or missing-design
                             // (404) errors.
-                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response__, headers__, cancellationToken).ConfigureAwait(false);
+                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response_, headers_, cancellationToken).ConfigureAwait(false);
                              if (objectResponse_.Object == null)
                             {
-                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers__, null);
+                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers_, null);
                             }
-                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Conflict", status_, objectResponse_.Text, headers__, objectResponse_.Object, null);
+                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Conflict", status_, objectResponse_.Text, headers_, objectResponse_.Object, null);
                         }
                         else
                         {
                             // Any other status falls through to here. The raw body is kept as a
                             // string, or null if there is no content.
-                            var responseData__ = response__.Content == null ? null : await response__.Content.ReadAsStringAsync().ConfigureAwait(false);
-                            throw new SELRANO.SDK.Clients.SELRANOException("The HTTP status code of the response was not expected (" + status_ + ").", status_, responseData__, headers__, null);
+                            var responseData_ = response_.Content == null ? null : await response_.Content.ReadAsStringAsync().ConfigureAwait(false);
+                            throw new SELRANO.SDK.Clients.SELRANOException("The HTTP status code of the response was not expected (" + status_ + ").", status_, responseData_, headers_, null);
                         }
                     }
                     finally
                     {
-                        if (disposeResponse)
-                            response__.Dispose();
+                        if (disposeResponse_)
+                            response_.Dispose();
                     }
                 }
             }
             finally
             {
-                if (disposeClient__)
-                    client__.Dispose();
+                if (disposeClient_)
+                    client_.Dispose();
             }
         }
 
         /// <exception cref="SELRANO.SDK.Clients.SELRANOException">A server side error occurred.</exception>
         public virtual async System.Threading.Tasks.Task DesignsAuditTrailsAsync(System.Guid designId, int? version = null, System.Guid? auditorId = null, int? take = null, int? skip = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            var disposeClient__ = false;
+            var disposeClient_ = false;
 
             var urlBuilder_ = new System.Text.StringBuilder();
             // The template ends in "?" even when no filter follows, because the trim after the
@@ -302,35 +302,35 @@ namespace SELRANO.Designations.Clients.v1_0
             // adding a filter without the "&", would cut off a real character.
             urlBuilder_.Length--;
 
-            var client__ = _httpClient;
+            var client_ = _httpClient;
 
             try
             {
-                using (var request__ = new System.Net.Http.HttpRequestMessage())
+                using (var request_ = new System.Net.Http.HttpRequestMessage())
                 {
                     // No Accept header is added for this GET, unlike the other operations, because
                     // the 200 body is never read.
-                    request__.Method = new System.Net.Http.HttpMethod("GET");
+                    request_.Method = new System.Net.Http.HttpMethod("GET");
 
-                    var url__ = urlBuilder_.ToString();
-                    request__.RequestUri = new System.Uri(url__, System.UriKind.RelativeOrAbsolute);
+                    var url_ = urlBuilder_.ToString();
+                    request_.RequestUri = new System.Uri(url_, System.UriKind.RelativeOrAbsolute);
 
-                    PrepareRequest(client__, request__, url__);
+                    PrepareRequest(client_, request_, url_);
 
-                    var response__ = await client__.SendAsync(request__, System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
-                    var disposeResponse = true;
+                    var response_ = await client_.SendAsync(request_, System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
+                    var disposeResponse_ = true;
                     try
                     {
-                        var headers__ = System.Linq.Enumerable.ToDictionary(response__.Headers, h_ => h_.Key, h_ => h_.Value);
-                        if (response__.Content != null && response__.Content.Headers != null)
+                        var headers_ = System.Linq.Enumerable.ToDictionary(response_.Headers, h_ => h_.Key, h_ => h_.Value);
+                        if (response_.Content != null && response_.Content.Headers != null)
                         {
-                            foreach (var item_ in response__.Content.Headers)
-                                headers__[item_.Key] = item_.Value;
+                            foreach (var item_ in response_.Content.Headers)
+                                headers_[item_.Key] = item_.Value;
                         }
 
                         // 409 is not a handled case for this operation, so a conflict falls
                         // through to the generic unexpected-status exception.
-                        var status_ = (int)response__.StatusCode;
+                        var status_ = (int)response_.StatusCode;
                         if (status_ == 200)
                         {
                             // A 200 response here has its body left unread and the method returns
@@ -341,98 +341,98 @@ namespace SELRANO.Designations.Clients.v1_0
                         else
                         if (status_ == 400)
                         {
-                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response__, headers__, cancellationToken).ConfigureAwait(false);
+                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response_, headers_, cancellationToken).ConfigureAwait(false);
                              if (objectResponse_.Object == null)
                             {
-                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers__, null);
+                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers_, null);
                             }
-                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Bad Request", status_, objectResponse_.Text, headers__, objectResponse_.Object, null);
+                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Bad Request", status_, objectResponse_.Text, headers_, objectResponse_.Object, null);
                         }
                         else
                         if (status_ == 401)
                         {
-                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response__, headers__, cancellationToken).ConfigureAwait(false);
+                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response_, headers_, cancellationToken).ConfigureAwait(false);
                              if (objectResponse_.Object == null)
                             {
-                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers__, null);
+                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers_, null);
                             }
-                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Unauthorized", status_, objectResponse_.Text, headers__, objectResponse_.Object, null);
+                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Unauthorized", status_, objectResponse_.Text, headers_, objectResponse_.Object, null);
                         }
                         else
                         if (status_ == 404)
                         {
-                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response__, headers__, cancellationToken).ConfigureAwait(false);
+                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response_, headers_, cancellationToken).ConfigureAwait(false);
                              if (objectResponse_.Object == null)
                             {
-                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers__, null);
+                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers_, null);
                             }
-                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Not Found", status_, objectResponse_.Text, headers__, objectResponse_.Object, null);
+                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Not Found", status_, objectResponse_.Text, headers_, objectResponse_.Object, null);
                         }
                         else
                         {
-                            var responseData__ = response__.Content == null ? null : await response__.Content.ReadAsStringAsync().ConfigureAwait(false);
-                            throw new SELRANO.SDK.Clients.SELRANOException("The HTTP status code of the response was not expected (" + status_ + ").", status_, responseData__, headers__, null);
+                            var responseData_ = response_.Content == null ? null : await response_.Content.ReadAsStringAsync().ConfigureAwait(false);
+                            throw new SELRANO.SDK.Clients.SELRANOException("The HTTP status code of the response was not expected (" + status_ + ").", status_, responseData_, headers_, null);
                         }
                     }
                     finally
                     {
-                        if (disposeResponse)
-                            response__.Dispose();
+                        if (disposeResponse_)
+                            response_.Dispose();
                     }
                 }
             }
             finally
             {
-                if (disposeClient__)
-                    client__.Dispose();
+                if (disposeClient_)
+                    client_.Dispose();
             }
         }
 
         /// <exception cref="SELRANO.SDK.Clients.SELRANOException">A server side error occurred.</exception>
         public virtual async System.Threading.Tasks.Task<SELRANO.SDK.Clients.ProblemDetails> DesignsValidationAsync(System.Guid designId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            var disposeClient__ = false;
+            var disposeClient_ = false;
 
             var urlBuilder_ = new System.Text.StringBuilder();
             urlBuilder_.Append(BaseUrl != null ? BaseUrl.TrimEnd('/') : "").Append("/Designs/{designId}/Validation");
             urlBuilder_.Replace("{designId}", System.Uri.EscapeDataString(ConvertToString(designId, System.Globalization.CultureInfo.InvariantCulture)));
 
-            var client__ = _httpClient;
+            var client_ = _httpClient;
 
             try
             {
-                using (var request__ = new System.Net.Http.HttpRequestMessage())
+                using (var request_ = new System.Net.Http.HttpRequestMessage())
                 {
-                    request__.Method = new System.Net.Http.HttpMethod("GET");
-                    request__.Headers.Accept.Add(System.Net.Http.Headers.MediaTypeWithQualityHeaderValue.Parse("text/plain"));
+                    request_.Method = new System.Net.Http.HttpMethod("GET");
+                    request_.Headers.Accept.Add(System.Net.Http.Headers.MediaTypeWithQualityHeaderValue.Parse("text/plain"));
 
-                    var url__ = urlBuilder_.ToString();
-                    request__.RequestUri = new System.Uri(url__, System.UriKind.RelativeOrAbsolute);
+                    var url_ = urlBuilder_.ToString();
+                    request_.RequestUri = new System.Uri(url_, System.UriKind.RelativeOrAbsolute);
 
-                    PrepareRequest(client__, request__, url__);
+                    PrepareRequest(client_, request_, url_);
 
-                    var response__ = await client__.SendAsync(request__, System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
-                    var disposeResponse = true;
+                    var response_ = await client_.SendAsync(request_, System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
+                    var disposeResponse_ = true;
                     try
                     {
-                        var headers__ = System.Linq.Enumerable.ToDictionary(response__.Headers, h_ => h_.Key, h_ => h_.Value);
-                        if (response__.Content != null && response__.Content.Headers != null)
+                        var headers_ = System.Linq.Enumerable.ToDictionary(response_.Headers, h_ => h_.Key, h_ => h_.Value);
+                        if (response_.Content != null && response_.Content.Headers != null)
                         {
-                            foreach (var item_ in response__.Content.Headers)
-                                headers__[item_.Key] = item_.Value;
+                            foreach (var item_ in response_.Content.Headers)
+                                headers_[item_.Key] = item_.Value;
                         }
 
-                        var status_ = (int)response__.StatusCode;
+                        var status_ = (int)response_.StatusCode;
                         if (status_ == 200)
                         {
                             // The validation result arrives as ProblemDetails on a 200 response. A
                             // successful call can therefore still carry a body describing
                             // problems, and callers must inspect it rather than treat 200 as a
                             // valid design.
-                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response__, headers__, cancellationToken).ConfigureAwait(false);
+                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response_, headers_, cancellationToken).ConfigureAwait(false);
                              if (objectResponse_.Object == null)
                             {
-                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers__, null);
+                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers_, null);
                             }
                             return objectResponse_.Object;
                         }
@@ -442,52 +442,52 @@ namespace SELRANO.Designations.Clients.v1_0
                             // A 400 response also carries ProblemDetails but is thrown as an
                             // exception. A 200 result returns its details, while a 400 throws
                             // them.
-                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response__, headers__, cancellationToken).ConfigureAwait(false);
+                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response_, headers_, cancellationToken).ConfigureAwait(false);
                              if (objectResponse_.Object == null)
                             {
-                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers__, null);
+                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers_, null);
                             }
-                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Bad Request", status_, objectResponse_.Text, headers__, objectResponse_.Object, null);
+                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Bad Request", status_, objectResponse_.Text, headers_, objectResponse_.Object, null);
                         }
                         else
                         if (status_ == 401)
                         {
-                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response__, headers__, cancellationToken).ConfigureAwait(false);
+                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response_, headers_, cancellationToken).ConfigureAwait(false);
                              if (objectResponse_.Object == null)
                             {
-                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers__, null);
+                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers_, null);
                             }
-                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Unauthorized", status_, objectResponse_.Text, headers__, objectResponse_.Object, null);
+                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Unauthorized", status_, objectResponse_.Text, headers_, objectResponse_.Object, null);
                         }
                         else
                         if (status_ == 404)
                         {
-                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response__, headers__, cancellationToken).ConfigureAwait(false);
+                            var objectResponse_ = await ReadObjectResponseAsync<SELRANO.SDK.Clients.ProblemDetails>(response_, headers_, cancellationToken).ConfigureAwait(false);
                              if (objectResponse_.Object == null)
                             {
-                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers__, null);
+                                throw new SELRANO.SDK.Clients.SELRANOException("Response was null which was not expected.", status_, objectResponse_.Text, headers_, null);
                             }
-                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Not Found", status_, objectResponse_.Text, headers__, objectResponse_.Object, null);
+                            throw new SELRANO.SDK.Clients.SELRANOException<SELRANO.SDK.Clients.ProblemDetails>("Not Found", status_, objectResponse_.Text, headers_, objectResponse_.Object, null);
                         }
                         else
                         {
                             // Any other status, including 409, falls through to here. The raw body
                             // is kept as a string, or null if there is no content.
-                            var responseData__ = response__.Content == null ? null : await response__.Content.ReadAsStringAsync().ConfigureAwait(false);
-                            throw new SELRANO.SDK.Clients.SELRANOException("The HTTP status code of the response was not expected (" + status_ + ").", status_, responseData__, headers__, null);
+                            var responseData_ = response_.Content == null ? null : await response_.Content.ReadAsStringAsync().ConfigureAwait(false);
+                            throw new SELRANO.SDK.Clients.SELRANOException("The HTTP status code of the response was not expected (" + status_ + ").", status_, responseData_, headers_, null);
                         }
                     }
                     finally
                     {
-                        if (disposeResponse)
-                            response__.Dispose();
+                        if (disposeResponse_)
+                            response_.Dispose();
                     }
                 }
             }
             finally
             {
-                if (disposeClient__)
-                    client__.Dispose();
+                if (disposeClient_)
+                    client_.Dispose();
             }
         }
     }
